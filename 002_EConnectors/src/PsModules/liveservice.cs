@@ -7,14 +7,6 @@ namespace AldeNia.liveservice {
     using System.Xml.Serialization;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="solnobexSoap", Namespace="http://solnobex.ws")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ContactParameterClass))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ComplexProperty))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EmailAddressEntry))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PhysicalAddressEntry))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     public partial class solnobex : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://solnobex.ws/EWS_Email_Find1", RequestElementName="EWS_Email_Find1", RequestNamespace="http://solnobex.ws", ResponseElementName="EWS_Email_Find1Response", ResponseNamespace="http://solnobex.ws", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("EWS_Email_Find1Result")]
@@ -37,9 +29,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_FindOperationCompleted(object arg) {
-            if ((this.EWS_Email_FindCompleted != null)) {
+            if ((this.bw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_FindCompleted(this, new EWS_Email_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bw(this, new EWS_Email_FindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -67,9 +59,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_Find1OperationCompleted(object arg) {
-            if ((this.EWS_Email_Find1Completed != null)) {
+            if ((this.bx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_Find1Completed(this, new EWS_Email_Find1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bx(this, new EWS_Email_Find1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,9 +89,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_Find2OperationCompleted(object arg) {
-            if ((this.EWS_Email_Find2Completed != null)) {
+            if ((this.bz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_Find2Completed(this, new EWS_Email_Find2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bz(this, new EWS_Email_Find2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,9 +119,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_Find3OperationCompleted(object arg) {
-            if ((this.EWS_Email_Find3Completed != null)) {
+            if ((this.ca != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_Find3Completed(this, new EWS_Email_Find3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ca(this, new EWS_Email_Find3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +149,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_Find4OperationCompleted(object arg) {
-            if ((this.EWS_Email_Find4Completed != null)) {
+            if ((this.cb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_Find4Completed(this, new EWS_Email_Find4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cb(this, new EWS_Email_Find4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +180,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_Find5OperationCompleted(object arg) {
-            if ((this.EWS_Email_Find5Completed != null)) {
+            if ((this.cc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_Find5Completed(this, new EWS_Email_Find5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cc(this, new EWS_Email_Find5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,9 +215,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_SelectOperationCompleted(object arg) {
-            if ((this.EWS_Email_SelectCompleted != null)) {
+            if ((this.ce != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_SelectCompleted(this, new EWS_Email_SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ce(this, new EWS_Email_SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +241,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Server_GetCurrentOperationCompleted(object arg) {
-            if ((this.EWS_Server_GetCurrentCompleted != null)) {
+            if ((this.cf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Server_GetCurrentCompleted(this, new EWS_Server_GetCurrentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cf(this, new EWS_Server_GetCurrentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +273,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_GetUrlByIdOperationCompleted(object arg) {
-            if ((this.EWS_Email_GetUrlByIdCompleted != null)) {
+            if ((this.cg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_GetUrlByIdCompleted(this, new EWS_Email_GetUrlByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cg(this, new EWS_Email_GetUrlByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +304,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_CreateOperationCompleted(object arg) {
-            if ((this.EWS_Email_CreateCompleted != null)) {
+            if ((this.ch != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_CreateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +336,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_Create1OperationCompleted(object arg) {
-            if ((this.EWS_Email_Create1Completed != null)) {
+            if ((this.ci != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_Create1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ci(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +370,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_CreateDraftMessageOperationCompleted(object arg) {
-            if ((this.EWS_Email_CreateDraftMessageCompleted != null)) {
+            if ((this.cj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_CreateDraftMessageCompleted(this, new EWS_Email_CreateDraftMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cj(this, new EWS_Email_CreateDraftMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +399,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Email_DeleteOperationCompleted(object arg) {
-            if ((this.EWS_Email_DeleteCompleted != null)) {
+            if ((this.ck != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Email_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ck(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +434,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Appointment_CreateOperationCompleted(object arg) {
-            if ((this.EWS_Appointment_CreateCompleted != null)) {
+            if ((this.cl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_CreateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,9 +470,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Appointment_Create1OperationCompleted(object arg) {
-            if ((this.EWS_Appointment_Create1Completed != null)) {
+            if ((this.cm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_Create1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +506,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnEWS_Appointment_OpenOperationCompleted(object arg) {
-            if ((this.EWS_Appointment_OpenCompleted != null)) {
+            if ((this.cn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EWS_Appointment_OpenCompleted(this, new EWS_Appointment_OpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cn(this, new EWS_Appointment_OpenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
