@@ -1,0 +1,17 @@
+#!/bin/bash
+# Start command: starts the stand-ins from stubs/ that eisync needs when they are not running yet (the SQL
+# Server stand-in creates the internal store from schema.sql when it is missing), then runs eisync.exe in
+# bin/ with the arguments given, e.g. ./eisync.sh -a
+set -e
+cd "$(dirname "$0")/bin"
+mkdir -p data
+up() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+start() {
+    local port=$1; shift
+    if ! up "$port"; then
+        nohup "$@" > "data/stand-in-$port.log" 2>&1 &
+        for _ in $(seq 100); do up "$port" && break; sleep 0.1; done
+    fi
+}
+start 14330 mono SqlServer.exe 14330 data EISync=schema.sql
+exec mono eisync.exe "$@"
