@@ -13,5 +13,7 @@ start() {
         for _ in $(seq 100); do up "$port" && break; sleep 0.1; done
     fi
 }
-start 14330 mono SqlServer.exe 14330 data EISync=schema.sql
+start 14330 mono SqlServer.exe 14330 data EISync=schema.sql Staff=staff.sql
+start 3890 bash ldap/slapd.sh data/ldap 3890
+[ -f data/parents.db ] || sqlite3 data/parents.db < parents.sql
 exec mono eisync.exe "$@"

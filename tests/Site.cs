@@ -24,10 +24,26 @@ namespace AldeNia.Tests
         public Site()
         {
             Directory.CreateDirectory(Dir);
-            foreach (string file in new[] { "settings.xml", "schema.sql", "students.csv" })
+            foreach (string file in new[] { "settings.xml", "schema.sql", "students.csv", "staff.sql", "parents.sql" })
                 File.Copy(Path.Combine(Bin, file), Path.Combine(Dir, file));
             Settings(xd => xd.InnerXml = xd.InnerXml.Replace("127.0.0.1,14330", "127.0.0.1," + SqlPort));
-            Start(SqlPort, "SqlServer.exe " + SqlPort + " data EISync=schema.sql");
+            Start(SqlPort, "mono", Path.Combine(Bin, "SqlServer.exe") + " " + SqlPort + " data EISync=schema.sql Staff=staff.sql");
+        }
+
+        // The LDAP stand-in (slapd) on a free port, named by the directory connection.
+        public void StartLdap()
+        {
+            int port = FreePort();
+            Settings(xd => xd.InnerXml = xd.InnerXml.Replace("LDAP://127.0.0.1:3890", "LDAP://127.0.0.1:" + port));
+            Start(port, "bash", Path.Combine(Bin, "ldap", "slapd.sh") + " data/ldap " + port);
+        }
+
+        // The ODBC source file, as the start command makes it.
+        public void MakeOdbcSource()
+        {
+            var psi = new ProcessStartInfo("sh", "-c \"sqlite3 data/parents.db < parents.sql\"") { WorkingDirectory = Dir, UseShellExecute = false };
+            Directory.CreateDirectory(Path.Combine(Dir, "data"));
+            using (var p = Process.Start(psi)) p.WaitForExit();
         }
 
         static string FindBin()
@@ -46,16 +62,16 @@ namespace AldeNia.Tests
             return port;
         }
 
-        public void Start(int port, string monoArgs)
+        public void Start(int port, string program, string args)
         {
-            var p = Process.Start(new ProcessStartInfo("mono", Path.Combine(Bin, monoArgs)) { WorkingDirectory = Dir, UseShellExecute = false });
+            var p = Process.Start(new ProcessStartInfo(program, args) { WorkingDirectory = Dir, UseShellExecute = false });
             servers.Add(p);
             for (int i = 0; i < 100; i++)
             {
                 try { new TcpClient("127.0.0.1", port).Close(); return; }
                 catch (SocketException) { Thread.Sleep(100); }
             }
-            throw new Exception("stand-in did not start: " + monoArgs);
+            throw new Exception("stand-in did not start: " + args);
         }
 
         public void Settings(Action<XmlDocument> change)

@@ -50,8 +50,16 @@ namespace SqlServerStandIn
                 string[] pair = create.Split(new[] { '=' }, 2);
                 if (!File.Exists(DbFile(pair[0])))
                 {
-                    using (var conn = Open(pair[0], true))
-                        Execute(conn, File.ReadAllText(pair[1]));
+                    try
+                    {
+                        using (var conn = Open(pair[0], true))
+                            Execute(conn, File.ReadAllText(pair[1]));
+                    }
+                    catch
+                    {
+                        File.Delete(DbFile(pair[0]));
+                        throw;
+                    }
                 }
             }
             var listener = new TcpListener(IPAddress.Loopback, int.Parse(args[0]));
@@ -94,6 +102,8 @@ namespace SqlServerStandIn
             sql = Regex.Replace(sql, @"\(\s*MAX\s*\)", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\)\s*ON\s+\[PRIMARY\]", ")", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"^\s*GO\s*$", ";", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+            // T-SQL needs no ';' between statements: a statement starting on a new line ends the one before
+            sql = Regex.Replace(sql, @"\n(\s*)(?=(INSERT|CREATE|UPDATE|DELETE|DROP|SELECT|ALTER)\b)", "\n;$1", RegexOptions.IgnoreCase);
             return sql;
         }
 
@@ -155,6 +165,11 @@ namespace SqlServerStandIn
                                     conn = Open(database, database == "master");
                                     EnvChange(tokens, 1, database, "master");
                                     EnvChange(tokens, 4, "4096", "4096");
+                                    var collation = new MemoryStream();
+                                    Write(collation, 7, 5);
+                                    Write(collation, Collation);
+                                    Write(collation, 0);
+                                    Token(tokens, 0xE3, collation);
                                     LoginAck(tokens);
                                     Done(tokens, 0, 0);
                                 }
