@@ -15,5 +15,6 @@ start() {
 }
 start 14330 mono SqlServer.exe 14330 data EISync=schema.sql Staff=staff.sql
 start 3890 bash ldap/slapd.sh data/ldap 3890
+start 8780 mono LiveService.exe 8780
 [ -f data/parents.db ] || sqlite3 data/parents.db < parents.sql
 exec mono eisync.exe "$@"

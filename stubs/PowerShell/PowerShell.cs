@@ -246,12 +246,12 @@ namespace System.Management.Automation
         static XElement Find(XElement org, string identity)
         {
             return org.Elements("recipient").FirstOrDefault(r => r.Attributes().Any(a =>
-                (a.Name == "Name" || a.Name == "WindowsLiveID" || a.Name == "ExternalEmailAddress") && a.Value.Equals(identity, StringComparison.OrdinalIgnoreCase)));
+                (a.Name == "name" || a.Name == "windowsliveid" || a.Name == "externalemailaddress") && a.Value.Equals(identity, StringComparison.OrdinalIgnoreCase)));
         }
 
         static void Set(XElement recipient, Dictionary<string, object> named)
         {
-            foreach (var kv in named) recipient.SetAttributeValue(kv.Key, Convert.ToString(kv.Value));
+            foreach (var kv in named) recipient.SetAttributeValue(kv.Key.ToLowerInvariant(), Convert.ToString(kv.Value));
         }
 
         object Exchange(string cmdlet, List<object> positional, Dictionary<string, object> named)
@@ -271,14 +271,14 @@ namespace System.Management.Automation
                         throw new Exception("The proxy address \"SMTP:" + address + "\" is already being used by the proxy addresses or LegacyExchangeDN.");
                     if (cmdlet == "new-mailbox" && !org.Elements("domain").Any(d => d.Value.Equals(address.Split('@').Last(), StringComparison.OrdinalIgnoreCase)))
                         throw new Exception("The domain '" + address.Split('@').Last() + "' isn't an accepted domain for your organization.");
-                    recipient = new XElement("recipient", new XAttribute("Type", cmdlet == "new-mailbox" ? "Mailbox" : "MailContact"));
+                    recipient = new XElement("recipient", new XAttribute("type", cmdlet == "new-mailbox" ? "Mailbox" : "MailContact"));
                     Set(recipient, named);
                     org.Add(recipient);
                     break;
                 case "set-mailbox":
                 case "set-user":
                 case "set-mailcontact":
-                    if (recipient == null || (cmdlet == "set-mailcontact") != ((string)recipient.Attribute("Type") == "MailContact"))
+                    if (recipient == null || (cmdlet == "set-mailcontact") != ((string)recipient.Attribute("type") == "MailContact"))
                         throw new Exception("The operation couldn't be performed because object '" + identity + "' couldn't be found on the domain controller.");
                     Set(recipient, named);
                     break;
@@ -289,7 +289,7 @@ namespace System.Management.Automation
                     recipient = Find(org, Convert.ToString(named["Member"]));
                     if (recipient == null)
                         throw new Exception("Couldn't find object \"" + named["Member"] + "\". Please make sure that it was spelled correctly or specify a different object.");
-                    recipient.SetAttributeValue("MemberOf", identity);
+                    recipient.SetAttributeValue("memberof", identity);
                     break;
                 default:
                     throw new Exception("The term '" + cmdlet + "' is not recognized as the name of a cmdlet, function, script file, or operable program.");

@@ -107,96 +107,238 @@ namespace AldeNia.liveservice {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum ContactParameterType {
+        
+        Contact,
+        
+        ContactGroup,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum ContactSource {
+        
+        ActiveDirectory,
+        
+        Store,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum EffectiveRights {
+        
+        None,
+        
+        CreateAssociated,
+        
+        CreateContents,
+        
+        CreateHierarchy,
+        
+        Delete,
+        
+        Modify,
+        
+        Read,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum EmailAddressKey {
+        
+        EmailAddress1,
+        
+        EmailAddress2,
+        
+        EmailAddress3,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum FileAsMapping {
+        
+        None,
+        
+        Surname,
+        
+        SurnameCommaGivenName,
+        
+        GivenNameSpaceSurname,
+        
+        Company,
+        
+        DisplayName,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum FolderParameterType {
+        
+        DisplayName,
+        
+        FolderClass,
+        
+        TotalCount,
+        
+        UnreadCount,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum FolderSearchParameterType {
+        
+        Shallow,
+        
+        Deep,
+        
+        SoftDeleted,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum ImAddressKey {
+        
+        ImAddress1,
+        
+        ImAddress2,
+        
+        ImAddress3,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum LiveUserStatus {
+        
+        Active,
+        
+        Blocked,
+        
+        NotFound,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum MailboxType {
+        
+        Unknown,
+        
+        OneOff,
+        
+        Mailbox,
+        
+        PublicFolder,
+        
+        PublicGroup,
+        
+        ContactGroup,
+        
+        Contact,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum MessageSearchStatus {
+        
+        All,
+        
+        Read,
+        
+        Unread,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum PhoneNumberKey {
+        
+        BusinessPhone,
+        
+        HomePhone,
+        
+        MobilePhone,
+        
+        BusinessFax,
+        
+        HomeFax,
+        
+        OtherTelephone,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum PhysicalAddressIndex {
+        
+        None,
+        
+        Business,
+        
+        Home,
+        
+        Other,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum PhysicalAddressKey {
+        
+        Business,
+        
+        Home,
+        
+        Other,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum RedirectType {
+        
+        Inbox,
+        
+        Calendar,
+        
+        Contacts,
+        
+        Options,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://solnobex.ws")]
     public enum WellKnownFolderName {
+        
+        Calendar,
+        
+        Contacts,
+        
+        DeletedItems,
+        
+        Drafts,
+        
+        Inbox,
+        
+        Journal,
+        
+        Notes,
+        
+        Outbox,
+        
+        SentItems,
+        
+        Tasks,
+        
+        JunkEmail,
     }
     public partial class solnobex {
         
