@@ -13,6 +13,9 @@ start() {
         for _ in $(seq 100); do up "$port" && break; sleep 0.1; done
     fi
 }
+# the Exchange organisation that the PowerShell and solnobex stand-ins keep
+export EXCHANGE_ORG=data/exchange.xml
+[ -f "$EXCHANGE_ORG" ] || cp exchange.xml "$EXCHANGE_ORG"
 start 14330 mono SqlServer.exe 14330 data EISync=schema.sql Staff=staff.sql
 start 3890 bash ldap/slapd.sh data/ldap 3890
 start 8780 mono LiveService.exe 8780

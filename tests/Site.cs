@@ -8,6 +8,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Xml;
+using System.Xml.Linq;
 using Xunit;
 
 namespace AldeNia.Tests
@@ -24,7 +25,7 @@ namespace AldeNia.Tests
         public Site()
         {
             Directory.CreateDirectory(Dir);
-            foreach (string file in new[] { "settings.xml", "schema.sql", "students.csv", "staff.sql", "parents.sql" })
+            foreach (string file in new[] { "settings.xml", "schema.sql", "students.csv", "staff.sql", "parents.sql", "exchange.xml" })
                 File.Copy(Path.Combine(Bin, file), Path.Combine(Dir, file));
             Settings(xd => xd.InnerXml = xd.InnerXml.Replace("127.0.0.1,14330", "127.0.0.1," + SqlPort));
             Start(SqlPort, "mono", Path.Combine(Bin, "SqlServer.exe") + " " + SqlPort + " data EISync=schema.sql Staff=staff.sql");
@@ -36,6 +37,26 @@ namespace AldeNia.Tests
             int port = FreePort();
             Settings(xd => xd.InnerXml = xd.InnerXml.Replace("LDAP://127.0.0.1:3890", "LDAP://127.0.0.1:" + port));
             Start(port, "bash", Path.Combine(Bin, "ldap", "slapd.sh") + " data/ldap " + port);
+        }
+
+        // The solnobex web-service stand-in on a free port, named by the LAEMWS connection.
+        public void StartLiveService()
+        {
+            int port = FreePort();
+            Settings(xd => xd.InnerXml = xd.InnerXml.Replace("http://127.0.0.1:8780/", "http://127.0.0.1:" + port + "/"));
+            Start(port, "mono", Path.Combine(Bin, "LiveService.exe") + " " + port);
+        }
+
+        // The Exchange organisation that the stand-ins keep.
+        public XElement Org
+        {
+            get { return XElement.Load(Path.Combine(Dir, "exchange.xml")); }
+            set { value.Save(Path.Combine(Dir, "exchange.xml")); }
+        }
+
+        public XElement Recipient(string name)
+        {
+            return Org.Elements("recipient").SingleOrDefault(r => (string)r.Attribute("name") == name);
         }
 
         // The ODBC source file, as the start command makes it.
