@@ -57,6 +57,7 @@ namespace AldeNia.Tests
                 Assert.Equal("1", statuses["1003"]["status_status"]);                 // set-mailbox: couldn't be found
                 Assert.Equal("1", statuses["1003"]["status_count"]);
                 Assert.Contains("couldn't be found", statuses["1003"]["status_result"]);
+                Assert.Contains("couldn't be found", site.Query("SELECT * FROM Logs WHERE PRID = '1003' AND log_category = 2").Single()["log_message"]);
 
                 Assert.Contains("1/1 Clara.Li@school.example: ERROR", site.Run("-e"));
                 Assert.Equal("2", site.Query("SELECT * FROM Statuses WHERE PRID = '1003'").Single()["status_count"]);

@@ -13,11 +13,12 @@ using Xunit;
 
 namespace AldeNia.Tests
 {
-    // One working folder with the shipped settings and data, the SQL Server stand-in on a free port, and
+    // One working folder with the shipped settings and data (from config/ and stubs/), the SQL Server stand-in on a free port, and
     // eisync.exe run in it as a user runs it.
     public class Site : IDisposable
     {
-        public static readonly string Bin = FindBin();
+        public static readonly string Root = FindRoot();
+        public static readonly string Bin = Path.Combine(Root, "bin");
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "eisync-test-" + Guid.NewGuid().ToString("N"));
         public readonly int SqlPort = FreePort();
         readonly List<Process> servers = new List<Process>();
@@ -25,8 +26,9 @@ namespace AldeNia.Tests
         public Site()
         {
             Directory.CreateDirectory(Dir);
-            foreach (string file in new[] { "settings.xml", "schema.sql", "students.csv", "staff.sql", "parents.sql", "exchange.xml" })
-                File.Copy(Path.Combine(Bin, file), Path.Combine(Dir, file));
+            foreach (string file in Directory.GetFiles(Path.Combine(Root, "config")))
+                File.Copy(file, Path.Combine(Dir, Path.GetFileName(file)));
+            File.Copy(Path.Combine(Root, "stubs", "PowerShell", "exchange.xml"), Path.Combine(Dir, "exchange.xml"));
             Settings(xd => xd.InnerXml = xd.InnerXml.Replace("127.0.0.1,14330", "127.0.0.1," + SqlPort));
             Start(SqlPort, "mono", Path.Combine(Bin, "SqlServer.exe") + " " + SqlPort + " data EISync=schema.sql Staff=staff.sql");
         }
@@ -36,7 +38,7 @@ namespace AldeNia.Tests
         {
             int port = FreePort();
             Settings(xd => xd.InnerXml = xd.InnerXml.Replace("LDAP://127.0.0.1:3890", "LDAP://127.0.0.1:" + port));
-            Start(port, "bash", Path.Combine(Bin, "ldap", "slapd.sh") + " data/ldap " + port);
+            Start(port, "bash", Path.Combine(Root, "stubs", "ldap", "slapd.sh") + " data/ldap " + port);
         }
 
         // The solnobex web-service stand-in on a free port, named by the LAEMWS connection.
@@ -67,11 +69,11 @@ namespace AldeNia.Tests
             using (var p = Process.Start(psi)) p.WaitForExit();
         }
 
-        static string FindBin()
+        static string FindRoot()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "eisync.csproj"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            return Path.Combine(dir, "bin");
+            return dir;
         }
 
         public static int FreePort()

@@ -39,12 +39,13 @@ namespace AldeNia.Tests
         {
             using (var site = new Site())
             {
-                site.Jobs("Directory");
+                site.Jobs("Directory", "Alumni");
                 site.StartLdap();
                 string output = site.Run("-i");
                 Assert.Contains("Importing 2/2 'Staff': 2", output);
-                var rows = site.Query("SELECT * FROM EIStore ORDER BY PRID");
+                var rows = site.Query("SELECT * FROM EIStore WHERE Source = 'Directory' ORDER BY PRID");
                 Assert.Equal(new[] { "eva.novak", "felix.berg", "grace.hall" }, rows.Select(r => r["PRID"]));
+                Assert.Equal("Class of 2010", site.Query("SELECT * FROM EIStore WHERE Source = 'Alumni'").Single()["CustomAttribute1"]);   // SUNONELDAP
                 Assert.Equal("Maths ; Physics", rows[2]["CustomAttribute1"]);
                 Assert.Equal("Teachers", rows[2]["Department"]);
                 Assert.All(rows, r => Assert.NotNull(r["HASH"]));

@@ -155,7 +155,7 @@ namespace EConnectors
         {
 
 
-            PutLog(mdr["PRID"].ToString(), CurrentWLID, password, category, status, result, "");
+            PutLog(mdr["PRID"].ToString(), CurrentWLID, password, category, status, result, errorText);
 
         }
         public void PutLog(string PRID, string CurrentWLID, string password, LogCategory category, ProvisionStatus status, string result, string errorText = "")
@@ -163,7 +163,7 @@ namespace EConnectors
 
             string d = DateTime.Now.ToString(Program.AppSetting("DatabaseDateFormat"));
             string source = job.name;
-            string s = String.Format("INSERT INTO Logs(PRID,log_date,log_status,log_category,log_message,source) VALUES ('{0}', '{1}', {2}, {3}, '{4}','{5}')", PRID.Replace("'", "''"), d, (int)status, (int)category, result.Replace("'", "''"), source);
+            string s = String.Format("INSERT INTO Logs(PRID,log_date,log_status,log_category,log_message,source) VALUES ('{0}', '{1}', {2}, {3}, '{4}','{5}')", PRID.Replace("'", "''"), d, (int)status, (int)category, (result + errorText).Replace("'", "''"), source);
 
             Program.DbExecute(s);
         }
