@@ -136,10 +136,15 @@ namespace AldeNia.Tests
             }
         }
 
+        string Store
+        {
+            get { return "Data Source=127.0.0.1," + SqlPort + ";Initial Catalog=EISync;User ID=t;Password=t;Pooling=false"; }
+        }
+
         public List<Dictionary<string, string>> Query(string sql)
         {
             var rows = new List<Dictionary<string, string>>();
-            using (var conn = new SqlConnection("Data Source=127.0.0.1," + SqlPort + ";Initial Catalog=EISync;User ID=t;Password=t;Pooling=false"))
+            using (var conn = new SqlConnection(Store))
             {
                 conn.Open();
                 using (var reader = new SqlCommand(sql, conn).ExecuteReader())
@@ -151,7 +156,7 @@ namespace AldeNia.Tests
 
         public void Execute(string sql)
         {
-            using (var conn = new SqlConnection("Data Source=127.0.0.1," + SqlPort + ";Initial Catalog=EISync;User ID=t;Password=t;Pooling=false"))
+            using (var conn = new SqlConnection(Store))
             {
                 conn.Open();
                 new SqlCommand(sql, conn).ExecuteNonQuery();

@@ -119,7 +119,7 @@ namespace System.Management.Automation
             List<object> input = AsList(Evaluate(tokens.Take(pipe).ToList()));
             List<string> select = tokens.Skip(pipe + 1).ToList();
             if (!(select[0].Equals("select", StringComparison.OrdinalIgnoreCase) || select[0].Equals("select-object", StringComparison.OrdinalIgnoreCase)))
-                throw new Exception("The term '" + select[0] + "' is not recognized as the name of a cmdlet, function, script file, or operable program.");
+                throw NotRecognized(select[0]);
             var names = select.Skip(1).SelectMany(s => s.Split(',')).Where(s => s != "").ToList();
             return input.Cast<PSObject>().Select(o => (object)new PSObject(names.ToDictionary(n => n, n => o.Properties.ContainsKey(n) ? o.Properties[n] : null))).ToList();
         }
@@ -234,8 +234,18 @@ namespace System.Management.Automation
                     return sessions.Cast<object>().ToList();
             }
             if (!imported)
-                throw new Exception("The term '" + tokens[0] + "' is not recognized as the name of a cmdlet, function, script file, or operable program.");
+                throw NotRecognized(tokens[0]);
             return Exchange(cmdlet, positional, named);
+        }
+
+        static Exception NotRecognized(string name)
+        {
+            return new Exception("The term '" + name + "' is not recognized as the name of a cmdlet, function, script file, or operable program.");
+        }
+
+        static Exception NotFound(string identity)
+        {
+            return new Exception("The operation couldn't be performed because object '" + identity + "' couldn't be found on the domain controller.");
         }
 
         static XElement Load()
@@ -279,20 +289,20 @@ namespace System.Management.Automation
                 case "set-user":
                 case "set-mailcontact":
                     if (recipient == null || (cmdlet == "set-mailcontact") != ((string)recipient.Attribute("type") == "MailContact"))
-                        throw new Exception("The operation couldn't be performed because object '" + identity + "' couldn't be found on the domain controller.");
+                        throw NotFound(identity);
                     Set(recipient, named);
                     break;
                 case "add-distributiongroupmember":
                     XElement group = org.Elements("group").FirstOrDefault(g => g.Value.Equals(identity, StringComparison.OrdinalIgnoreCase));
                     if (group == null)
-                        throw new Exception("The operation couldn't be performed because object '" + identity + "' couldn't be found on the domain controller.");
+                        throw NotFound(identity);
                     recipient = Find(org, Convert.ToString(named["Member"]));
                     if (recipient == null)
                         throw new Exception("Couldn't find object \"" + named["Member"] + "\". Please make sure that it was spelled correctly or specify a different object.");
                     recipient.SetAttributeValue("memberof", identity);
                     break;
                 default:
-                    throw new Exception("The term '" + cmdlet + "' is not recognized as the name of a cmdlet, function, script file, or operable program.");
+                    throw NotRecognized(cmdlet);
             }
             org.Save(OrgFile);
             return null;

@@ -53,7 +53,7 @@ namespace SqlServerStandIn
                     try
                     {
                         using (var conn = Open(pair[0], true))
-                            Execute(conn, File.ReadAllText(pair[1]));
+                            Execute(conn, File.ReadAllText(pair[1]), out _);
                     }
                     catch
                     {
@@ -113,7 +113,7 @@ namespace SqlServerStandIn
             public List<string[]> Rows = new List<string[]>();
         }
 
-        static List<Result> Execute(SqliteConnection conn, string sql, List<int> counts = null)
+        static List<Result> Execute(SqliteConnection conn, string sql, out int recordsAffected)
         {
             var results = new List<Result>();
             using (var cmd = new SqliteCommand(Translate(sql), conn))
@@ -132,7 +132,7 @@ namespace SqlServerStandIn
                     }
                     results.Add(result);
                 } while (reader.NextResult());
-                if (counts != null) counts.Add(reader.RecordsAffected);
+                recordsAffected = reader.RecordsAffected;
             }
             return results;
         }
@@ -212,14 +212,14 @@ namespace SqlServerStandIn
                     Done(tokens, 0, 0);
                     return;
                 }
-                var counts = new List<int>();
-                foreach (Result result in Execute(conn, sql, counts))
+                int recordsAffected;
+                foreach (Result result in Execute(conn, sql, out recordsAffected))
                 {
                     ColMetadata(tokens, result.Columns);
                     foreach (string[] row in result.Rows) Row(tokens, row);
                     Done(tokens, 0x10 | 0x01, result.Rows.Count);
                 }
-                Done(tokens, 0x10, Math.Max(counts.Sum(), 0));
+                Done(tokens, 0x10, Math.Max(recordsAffected, 0));
             }
             catch (Exception e)
             {
