@@ -102,7 +102,7 @@ namespace AldeNia.Tests
 
                 site.Settings(xd => ((System.Xml.XmlElement)site.Job(xd, "Mailboxes").SelectSingleNode("powershellUpdate")).SetAttribute("IgnoreErrors", "false"));
                 site.Execute("DELETE FROM Statuses");
-                site.Run("-e");
+                Assert.DoesNotContain("No jobs to proceed", site.Run("-e"));
                 Assert.All(site.Query("SELECT * FROM Statuses"), s => { Assert.Equal("1", s["status_status"]); Assert.Contains("couldn't be found", s["status_result"]); });
             }
         }

@@ -47,6 +47,7 @@ namespace AldeNia.Tests
                 Assert.Equal(new[] { "eva.novak", "felix.berg", "grace.hall" }, rows.Select(r => r["PRID"]));
                 Assert.Equal("Class of 2010", site.Query("SELECT * FROM EIStore WHERE Source = 'Alumni'").Single()["CustomAttribute1"]);   // SUNONELDAP
                 Assert.Equal("Maths ; Physics", rows[2]["CustomAttribute1"]);
+                Assert.Equal("Grace O'Hall", rows[2]["DisplayName"]);   // apostrophes come in as they stand
                 Assert.Equal("Teachers", rows[2]["Department"]);
                 Assert.All(rows, r => Assert.NotNull(r["HASH"]));
             }

@@ -442,6 +442,7 @@ namespace AldeNia
                             }
                             else if (kv.Value.direction == "export" && (tp.HasFlag(TaskParams.All) || tp.HasFlag(TaskParams.Export) || taskScheduler))
                             {
+                                mainCycleCompleted = true;
                                 Logger.WriteDashLine(Logger.LineChars.Upper, Logger.MessageType.Line);
                                 Logger.WriteLog(String.Format(
                                     "EXPORT: Connecting to datasource \"{0}\" ({1})",

@@ -73,7 +73,7 @@ namespace EConnectors
                                 }
                                 else
                                 {
-                                    linePair.Add(key, CleanString(val).Trim());
+                                    linePair.Add(key, val.Trim());
                                 }
                             }
                         }
