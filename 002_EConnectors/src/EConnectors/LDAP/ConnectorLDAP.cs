@@ -23,10 +23,6 @@ namespace EConnectors
         {
             basePath = cd.path;
         }
-        private static string CleanString(string s)
-        {
-            return s.Replace("'", "''");
-        }
         public override void Import()
         {
             string ADFields = Program.AppSetting("ADFields");
