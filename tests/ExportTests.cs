@@ -19,12 +19,15 @@ namespace AldeNia.Tests
             using (var site = new Site())
             {
                 site.Jobs("Students", "Mailboxes");
+                EditCsv(site, ";Li;", ";O'Li;");
+                site.Settings(xd => site.Job(xd, "Mailboxes").SetAttribute("ForcePSContact", "true"));   // the accepted domain still gets mailboxes
                 Assert.Contains("1/3 Anna.Smith@school.example: Create Done,Update Done", site.Run("-a"));
                 XElement anna = site.Recipient("Anna.Smith@school.example");
                 Assert.Equal("Mailbox", (string)anna.Attribute("type"));
                 Assert.Equal("Smit01!", (string)anna.Attribute("password"));
                 Assert.Equal("10A", (string)anna.Attribute("customattribute1"));
                 Assert.Equal("Anna Smith", (string)anna.Attribute("displayname"));
+                Assert.Equal("Pupils", (string)site.Recipient("Clara.O'Li@school.example").Attribute("memberof"));   // powershellUpdate template
                 var statuses = site.Query("SELECT * FROM Statuses ORDER BY PRID");
                 Assert.Equal(3, statuses.Count);
                 Assert.All(statuses, s => { Assert.Equal("0", s["status_status"]); Assert.Equal("0", s["status_count"]); Assert.Equal("Mailboxes", s["source"]); });
@@ -32,9 +35,9 @@ namespace AldeNia.Tests
 
                 Assert.Contains("Amount to proceed: 0", site.Run("-e"));
 
-                EditCsv(site, "11B", "11C");
+                EditCsv(site, "11B", "11C `Latin`");
                 Assert.Contains("Amount to proceed: 1", site.Run("-a"));
-                Assert.Equal("11C", (string)site.Recipient("Boris.Ivanov@school.example").Attribute("customattribute1"));
+                Assert.Equal("11C `Latin`", (string)site.Recipient("Boris.Ivanov@school.example").Attribute("customattribute1"));
             }
         }
 

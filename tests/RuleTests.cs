@@ -6,10 +6,11 @@ namespace AldeNia.Tests
     public class RuleTests
     {
         [Fact]
-        public void ScreenPS_EscapesDoubleQuotesForPowerShellStrings()
+        public void ScreenPS_EscapesDoubleQuotesBackticksAndDollarsForPowerShellStrings()
         {
             // ConnectorOutlookLive puts attribute values inside "..." of set-user/set-mailbox lines
             Assert.Equal("O`\"Neil `\"Jr`\"", "O\"Neil \"Jr\"".ScreenPS());
+            Assert.Equal("Bob``s ```\" `$club", "Bob`s `\" $club".ScreenPS());
         }
 
         [Fact]

@@ -24,6 +24,7 @@ namespace AldeNia.Tests
             using (var site = new Site())
             {
                 site.Jobs("Students");
+                site.Settings(xd => ((System.Xml.XmlElement)site.Job(xd, "Students").SelectSingleNode("attributes/item[@Local='CustomAttribute1']")).SetAttribute("External", "{grade} {id:2:3}"));
                 string output = site.Run("-i");
                 Assert.Contains("Temporary table 'tmp_Students' for job 'Students' was created", output);
                 var rows = site.Query("SELECT * FROM EIStore ORDER BY PRID");
@@ -31,6 +32,7 @@ namespace AldeNia.Tests
                 Assert.Equal("Anna.Smith@school.example", rows[0]["WindowsLiveID"]);
                 Assert.Equal("Ivan02!", rows[1]["Password"]);    // {lastname:4}{id:2:2}!
                 Assert.Equal("Li03!", rows[2]["Password"]);      // shorter than 4: whole value
+                Assert.Equal("10A 1001", rows[0]["CustomAttribute1"]);   // {id:2:3}: shorter than 2+3, whole value
                 Assert.All(rows, r => { Assert.Equal("Students", r["Source"]); Assert.NotNull(r["DateAdd"]); Assert.NotNull(r["HASH"]); });
                 Assert.Empty(site.Query("SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'tmp_Students'"));
 
@@ -100,7 +102,7 @@ namespace AldeNia.Tests
                     xd.SelectSingleNode("//jobs").PrependChild(job);
                 });
                 string output = site.Run("-i");
-                Assert.Contains("ERROR:", output);
+                Assert.Contains("ERROR: Could not find file", output);
                 Assert.Contains("Jobs have been finished.", output);
                 Assert.Equal(3, site.Query("SELECT * FROM EIStore WHERE Source = 'Students'").Count);
 

@@ -32,6 +32,7 @@ namespace EConnectors
             catch
             {
                 IsConnected = false;
+                throw;
             }
         }
 
@@ -54,6 +55,7 @@ namespace EConnectors
             catch (Exception e)
             {
                 System.Console.WriteLine(e.Message);
+                throw;
             }
         }
 

@@ -495,7 +495,7 @@ namespace EConnectors
                         }
                         else
                         {
-                            if (mar1 != 0 && mar2 != 0 & rdr[name].ToString().Length > mar2)
+                            if (mar1 != 0 && mar2 != 0 & rdr[name].ToString().Length >= mar1 + mar2)
                             {
                                 value = rdr[name].ToString().Substring(mar1, mar2);
                             }

@@ -48,7 +48,7 @@ namespace EConnectors
 
       public static string ScreenPS(this string inStr)
       {
-          string result = inStr.Replace("\"", "`\"");
+          string result = inStr.Replace("`", "``").Replace("\"", "`\"").Replace("$", "`$");
 
 
           return result;

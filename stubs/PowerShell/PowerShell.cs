@@ -1,8 +1,8 @@
 // STAND-IN for System.Management.Automation (Windows PowerShell) and the remote PowerShell session to
 // Exchange Online that PowerShellClass opens. Neither runs here: this assembly carries only the types and
 // members that eisync calls, and plays the Exchange session itself. It understands the session set-up lines,
-// get-pssession, get-accepteddomain | select Name, new-mailbox, new-mailcontact, set-mailbox, set-user,
-// set-mailcontact and add-distributiongroupmember, on the organisation kept in an XML file (EXCHANGE_ORG,
+// get-pssession, get-accepteddomain | select Name (or -ExpandProperty Name), new-mailbox, new-mailcontact,
+// set-mailbox, set-user, set-mailcontact and add-distributiongroupmember, on the organisation kept in an XML file (EXCHANGE_ORG,
 // else exchange.xml in the working directory): its administrator, accepted domains, groups and recipients.
 // Errors go to Streams.Error in Exchange's words ("... already ...", "... couldn't be found ...").
 using System.Collections.Generic;
@@ -17,14 +17,19 @@ namespace System.Management.Automation
 {
     public class PSObject
     {
-        // stand-in shape: the object's properties by name
+        // stand-in shape: the object's properties by name, and the plain value it wraps, if any
         public IDictionary<string, object> Properties { get; private set; }
+        public object BaseObject { get; private set; }
 
         public PSObject(IDictionary<string, object> properties) { Properties = properties; }
 
+        public PSObject(object value) : this(new Dictionary<string, object> { { "Value", value } }) { BaseObject = value; }
+
+        // as in PowerShell: a wrapped value's own text, else the selected properties as @{Name=value; ...}
         public override string ToString()
         {
-            return string.Join("; ", Properties.Values.Select(v => Convert.ToString(v)));
+            if (BaseObject != null) return Convert.ToString(BaseObject);
+            return "@{" + string.Join("; ", Properties.Select(p => p.Key + "=" + Convert.ToString(p.Value))) + "}";
         }
     }
 
@@ -68,7 +73,7 @@ namespace System.Management.Automation
 
         public Collection<PSObject> Invoke()
         {
-            return new Collection<PSObject>(Run().Select(o => o as PSObject ?? new PSObject(new Dictionary<string, object> { { "Value", o } })).ToList());
+            return new Collection<PSObject>(Run().Select(o => o as PSObject ?? new PSObject(o)).ToList());
         }
 
         public Collection<T> Invoke<T>()
@@ -121,6 +126,8 @@ namespace System.Management.Automation
             if (!(select[0].Equals("select", StringComparison.OrdinalIgnoreCase) || select[0].Equals("select-object", StringComparison.OrdinalIgnoreCase)))
                 throw NotRecognized(select[0]);
             var names = select.Skip(1).SelectMany(s => s.Split(',')).Where(s => s != "").ToList();
+            if (names[0].Equals("-ExpandProperty", StringComparison.OrdinalIgnoreCase))
+                return input.Cast<PSObject>().Select(o => o.Properties[names[1]]).ToList();
             return input.Cast<PSObject>().Select(o => (object)new PSObject(names.ToDictionary(n => n, n => o.Properties.ContainsKey(n) ? o.Properties[n] : null))).ToList();
         }
 

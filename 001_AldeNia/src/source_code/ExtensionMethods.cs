@@ -66,13 +66,13 @@ namespace EConnectors
         }
 
         /// <summary>
-        /// Escape double quote character in PowerShell commands
+        /// Escape backtick, double quote and dollar characters in PowerShell commands
         /// </summary>
         /// <param name="inStr">source string</param>
         /// <returns>escaped string</returns>
         public static string ScreenPS(this string inStr)
         {
-            string retStr = inStr.Replace("\"", "`\"");
+            string retStr = inStr.Replace("`", "``").Replace("\"", "`\"").Replace("$", "`$");
             return retStr;
         }
 

@@ -68,7 +68,7 @@ namespace EConnectors
                     string commandLine = pst.command;
                     foreach (Match match in matches)
                     {
-                        commandLine = commandLine.Replace(match.Groups[0].ToString(), attrs[match.Groups[1].ToString()]);
+                        commandLine = commandLine.Replace(match.Groups[0].ToString(), EscapePS(attrs[match.Groups[1].ToString()]));
                     }
                     psc.Add(new PSTask(false, commandLine, pst.description));
                 }
@@ -248,7 +248,7 @@ namespace EConnectors
                 else
                 {
                     ps = new PowerShellClass(cd.userName, cd.userPassword, debugPref);
-                    domains = ps.ExecuteList(new List<string> { "get-accepteddomain | select Name" });
+                    domains = ps.ExecuteList(new List<string> { "get-accepteddomain | select -ExpandProperty Name" });
                 }
             }
             catch (Exception e)
