@@ -247,7 +247,7 @@ namespace EConnectors
             string valueslist = string.Join(",", values.Select(val => string.Format("'{0}'", (isCustomEncoding ? DecodeValue(val) : val).Replace("'", "''"))));
             fieldsString = string.Join(",", fields.Select(field => string.Format("[{0}]", field.Replace("]", "]]"))));
             string query = string.Format("INSERT INTO {0} ({1}) VALUES ({2})", tempTable, fieldsString, valueslist);
-            if (AmountImported > 32405)
+            if (AmountImported > 32405 && Debugger.IsAttached)
                 Debugger.Break();
             try
             {
@@ -318,7 +318,7 @@ namespace EConnectors
                         }
                         else if(sIndex!=0 & eIndex!=0 && mdr[fieldname].ToString().Length>eIndex)
                         {
-                            templateValue = mdr[fieldname].ToString().Substring(sIndex,eIndex);
+                            templateValue = mdr[fieldname].ToString().Substring(sIndex,eIndex - sIndex);
                         }
                         else
                         {
