@@ -8,158 +8,158 @@ namespace AldeNia.liveservice {
 
         /// <remarks/>
         public event EWS_Email_Find4CompletedEventHandler EWS_Email_Find4Completed {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { EWS_Email_Find4Handler += value; }
+            remove { EWS_Email_Find4Handler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Email_Find5CompletedEventHandler EWS_Email_Find5Completed {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { EWS_Email_Find5Handler += value; }
+            remove { EWS_Email_Find5Handler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Email_SelectCompletedEventHandler EWS_Email_SelectCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { EWS_Email_SelectHandler += value; }
+            remove { EWS_Email_SelectHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Server_GetCurrentCompletedEventHandler EWS_Server_GetCurrentCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { EWS_Server_GetCurrentHandler += value; }
+            remove { EWS_Server_GetCurrentHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Email_GetUrlByIdCompletedEventHandler EWS_Email_GetUrlByIdCompleted {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { EWS_Email_GetUrlByIdHandler += value; }
+            remove { EWS_Email_GetUrlByIdHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Email_CreateCompletedEventHandler EWS_Email_CreateCompleted {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { EWS_Email_CreateHandler += value; }
+            remove { EWS_Email_CreateHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Email_Create1CompletedEventHandler EWS_Email_Create1Completed {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { EWS_Email_Create1Handler += value; }
+            remove { EWS_Email_Create1Handler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Email_CreateDraftMessageCompletedEventHandler EWS_Email_CreateDraftMessageCompleted {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { EWS_Email_CreateDraftMessageHandler += value; }
+            remove { EWS_Email_CreateDraftMessageHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Email_DeleteCompletedEventHandler EWS_Email_DeleteCompleted {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { EWS_Email_DeleteHandler += value; }
+            remove { EWS_Email_DeleteHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Appointment_CreateCompletedEventHandler EWS_Appointment_CreateCompleted {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { EWS_Appointment_CreateHandler += value; }
+            remove { EWS_Appointment_CreateHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Appointment_Create1CompletedEventHandler EWS_Appointment_Create1Completed {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { EWS_Appointment_Create1Handler += value; }
+            remove { EWS_Appointment_Create1Handler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Appointment_OpenCompletedEventHandler EWS_Appointment_OpenCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { EWS_Appointment_OpenHandler += value; }
+            remove { EWS_Appointment_OpenHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Appointment_DeleteCompletedEventHandler EWS_Appointment_DeleteCompleted {
-            add { co += value; }
-            remove { co -= value; }
+            add { EWS_Appointment_DeleteHandler += value; }
+            remove { EWS_Appointment_DeleteHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Appointment_Delete1CompletedEventHandler EWS_Appointment_Delete1Completed {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { EWS_Appointment_Delete1Handler += value; }
+            remove { EWS_Appointment_Delete1Handler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Appointment_FindCompletedEventHandler EWS_Appointment_FindCompleted {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { EWS_Appointment_FindHandler += value; }
+            remove { EWS_Appointment_FindHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Appointment_Find1CompletedEventHandler EWS_Appointment_Find1Completed {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { EWS_Appointment_Find1Handler += value; }
+            remove { EWS_Appointment_Find1Handler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Appointment_SelectCompletedEventHandler EWS_Appointment_SelectCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { EWS_Appointment_SelectHandler += value; }
+            remove { EWS_Appointment_SelectHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Appointment_GetUrlByIdCompletedEventHandler EWS_Appointment_GetUrlByIdCompleted {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { EWS_Appointment_GetUrlByIdHandler += value; }
+            remove { EWS_Appointment_GetUrlByIdHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Contact_CreateCompletedEventHandler EWS_Contact_CreateCompleted {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { EWS_Contact_CreateHandler += value; }
+            remove { EWS_Contact_CreateHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Contact_UpdateCompletedEventHandler EWS_Contact_UpdateCompleted {
-            add { cv += value; }
-            remove { cv -= value; }
+            add { EWS_Contact_UpdateHandler += value; }
+            remove { EWS_Contact_UpdateHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Contact_DeleteCompletedEventHandler EWS_Contact_DeleteCompleted {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { EWS_Contact_DeleteHandler += value; }
+            remove { EWS_Contact_DeleteHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Contact_GetCompletedEventHandler EWS_Contact_GetCompleted {
-            add { cx += value; }
-            remove { cx -= value; }
+            add { EWS_Contact_GetHandler += value; }
+            remove { EWS_Contact_GetHandler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Contact_Get1CompletedEventHandler EWS_Contact_Get1Completed {
-            add { cy += value; }
-            remove { cy -= value; }
+            add { EWS_Contact_Get1Handler += value; }
+            remove { EWS_Contact_Get1Handler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Contact_Get2CompletedEventHandler EWS_Contact_Get2Completed {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { EWS_Contact_Get2Handler += value; }
+            remove { EWS_Contact_Get2Handler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Contact_Get3CompletedEventHandler EWS_Contact_Get3Completed {
-            add { da += value; }
-            remove { da -= value; }
+            add { EWS_Contact_Get3Handler += value; }
+            remove { EWS_Contact_Get3Handler -= value; }
         }
 
         /// <remarks/>
         public event EWS_Folder_CreateCompletedEventHandler EWS_Folder_CreateCompleted {
-            add { db += value; }
-            remove { db -= value; }
+            add { EWS_Folder_CreateHandler += value; }
+            remove { EWS_Folder_CreateHandler -= value; }
         }
     }
 }

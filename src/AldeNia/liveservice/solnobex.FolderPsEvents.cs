@@ -9,158 +9,158 @@ namespace AldeNia.liveservice {
         
         /// <remarks/>
         public event EWS_Folder_Create1CompletedEventHandler EWS_Folder_Create1Completed {
-            add { this.dc += value; }
-            remove { this.dc -= value; }
+            add { this.EWS_Folder_Create1Handler += value; }
+            remove { this.EWS_Folder_Create1Handler -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_DeleteCompletedEventHandler EWS_Folder_DeleteCompleted {
-            add { this.dd += value; }
-            remove { this.dd -= value; }
+            add { this.EWS_Folder_DeleteHandler += value; }
+            remove { this.EWS_Folder_DeleteHandler -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_UpdateCompletedEventHandler EWS_Folder_UpdateCompleted {
-            add { this.de += value; }
-            remove { this.de -= value; }
+            add { this.EWS_Folder_UpdateHandler += value; }
+            remove { this.EWS_Folder_UpdateHandler -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_GetCompletedEventHandler EWS_Folder_GetCompleted {
-            add { this.df += value; }
-            remove { this.df -= value; }
+            add { this.EWS_Folder_GetHandler += value; }
+            remove { this.EWS_Folder_GetHandler -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_Get1CompletedEventHandler EWS_Folder_Get1Completed {
-            add { this.dg += value; }
-            remove { this.dg -= value; }
+            add { this.EWS_Folder_Get1Handler += value; }
+            remove { this.EWS_Folder_Get1Handler -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_Get2CompletedEventHandler EWS_Folder_Get2Completed {
-            add { this.dh += value; }
-            remove { this.dh -= value; }
+            add { this.EWS_Folder_Get2Handler += value; }
+            remove { this.EWS_Folder_Get2Handler -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_Get3CompletedEventHandler EWS_Folder_Get3Completed {
-            add { this.di += value; }
-            remove { this.di -= value; }
+            add { this.EWS_Folder_Get3Handler += value; }
+            remove { this.EWS_Folder_Get3Handler -= value; }
         }
         
         /// <remarks/>
         public event EWS_Folder_FindCompletedEventHandler EWS_Folder_FindCompleted {
-            add { this.dj += value; }
-            remove { this.dj -= value; }
+            add { this.EWS_Folder_FindHandler += value; }
+            remove { this.EWS_Folder_FindHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_Session_NewCompletedEventHandler PS_Session_NewCompleted {
-            add { this.dk += value; }
-            remove { this.dk -= value; }
+            add { this.PS_Session_NewHandler += value; }
+            remove { this.PS_Session_NewHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_Session_New1CompletedEventHandler PS_Session_New1Completed {
-            add { this.dl += value; }
-            remove { this.dl -= value; }
+            add { this.PS_Session_New1Handler += value; }
+            remove { this.PS_Session_New1Handler -= value; }
         }
         
         /// <remarks/>
         public event PS_Session_GetNameCompletedEventHandler PS_Session_GetNameCompleted {
-            add { this.dm += value; }
-            remove { this.dm -= value; }
+            add { this.PS_Session_GetNameHandler += value; }
+            remove { this.PS_Session_GetNameHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_Session_CloseCompletedEventHandler PS_Session_CloseCompleted {
-            add { this.dn += value; }
-            remove { this.dn -= value; }
+            add { this.PS_Session_CloseHandler += value; }
+            remove { this.PS_Session_CloseHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_CreateCompletedEventHandler PS_Mailbox_CreateCompleted {
-            add { this.dp += value; }
-            remove { this.dp -= value; }
+            add { this.PS_Mailbox_CreateHandler += value; }
+            remove { this.PS_Mailbox_CreateHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_SetCompletedEventHandler PS_Mailbox_SetCompleted {
-            add { this.dq += value; }
-            remove { this.dq -= value; }
+            add { this.PS_Mailbox_SetHandler += value; }
+            remove { this.PS_Mailbox_SetHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_Mailbox_Set1CompletedEventHandler PS_Mailbox_Set1Completed {
-            add { this.dr += value; }
-            remove { this.dr -= value; }
+            add { this.PS_Mailbox_Set1Handler += value; }
+            remove { this.PS_Mailbox_Set1Handler -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_CreateCompletedEventHandler PS_Group_CreateCompleted {
-            add { this.ds += value; }
-            remove { this.ds -= value; }
+            add { this.PS_Group_CreateHandler += value; }
+            remove { this.PS_Group_CreateHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Create1CompletedEventHandler PS_Group_Create1Completed {
-            add { this.dt += value; }
-            remove { this.dt -= value; }
+            add { this.PS_Group_Create1Handler += value; }
+            remove { this.PS_Group_Create1Handler -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Create2CompletedEventHandler PS_Group_Create2Completed {
-            add { this.du += value; }
-            remove { this.du -= value; }
+            add { this.PS_Group_Create2Handler += value; }
+            remove { this.PS_Group_Create2Handler -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Create3CompletedEventHandler PS_Group_Create3Completed {
-            add { this.dv += value; }
-            remove { this.dv -= value; }
+            add { this.PS_Group_Create3Handler += value; }
+            remove { this.PS_Group_Create3Handler -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_SetCompletedEventHandler PS_Group_SetCompleted {
-            add { this.dw += value; }
-            remove { this.dw -= value; }
+            add { this.PS_Group_SetHandler += value; }
+            remove { this.PS_Group_SetHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_Set1CompletedEventHandler PS_Group_Set1Completed {
-            add { this.dx += value; }
-            remove { this.dx -= value; }
+            add { this.PS_Group_Set1Handler += value; }
+            remove { this.PS_Group_Set1Handler -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_AddMemberCompletedEventHandler PS_Group_AddMemberCompleted {
-            add { this.dy += value; }
-            remove { this.dy -= value; }
+            add { this.PS_Group_AddMemberHandler += value; }
+            remove { this.PS_Group_AddMemberHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_Group_AddMember1CompletedEventHandler PS_Group_AddMember1Completed {
-            add { this.dz += value; }
-            remove { this.dz -= value; }
+            add { this.PS_Group_AddMember1Handler += value; }
+            remove { this.PS_Group_AddMember1Handler -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_CreateCompletedEventHandler PS_DGroup_CreateCompleted {
-            add { this.ea += value; }
-            remove { this.ea -= value; }
+            add { this.PS_DGroup_CreateHandler += value; }
+            remove { this.PS_DGroup_CreateHandler -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_Create1CompletedEventHandler PS_DGroup_Create1Completed {
-            add { this.eb += value; }
-            remove { this.eb -= value; }
+            add { this.PS_DGroup_Create1Handler += value; }
+            remove { this.PS_DGroup_Create1Handler -= value; }
         }
         
         /// <remarks/>
         public event PS_DGroup_Set1CompletedEventHandler PS_DGroup_Set1Completed {
-            add { this.ec += value; }
-            remove { this.ec -= value; }
+            add { this.PS_DGroup_Set1Handler += value; }
+            remove { this.PS_DGroup_Set1Handler -= value; }
         }
         
         /// <remarks/>

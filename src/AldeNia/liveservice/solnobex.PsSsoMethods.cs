@@ -452,9 +452,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnSSO_GetUrl1OperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.SSO_GetUrl1Handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new SSO_GetUrl1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SSO_GetUrl1Handler(this, new SSO_GetUrl1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnSSO_GetUrl2OperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.SSO_GetUrl2Handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new SSO_GetUrl2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SSO_GetUrl2Handler(this, new SSO_GetUrl2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnSSO_GetSLTOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.SSO_GetSLTHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new SSO_GetSLTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SSO_GetSLTHandler(this, new SSO_GetSLTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,9 +543,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnMD2_Offer_SetOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.MD2_Offer_SetHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MD2_Offer_SetHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -573,9 +573,9 @@ namespace AldeNia.liveservice {
         }
         
         private void OnMD2_Offer_RemoveOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.MD2_Offer_RemoveHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MD2_Offer_RemoveHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,138 +7,138 @@ namespace AldeNia.liveservice {
     public partial class solnobex : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event SSO_GetUrl1CompletedEventHandler SSO_GetUrl1Completed {
-            add { az += value; }
-            remove { az -= value; }
+            add { SSO_GetUrl1Handler += value; }
+            remove { SSO_GetUrl1Handler -= value; }
         }
         
         public event SSO_GetUrl2CompletedEventHandler SSO_GetUrl2Completed {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { SSO_GetUrl2Handler += value; }
+            remove { SSO_GetUrl2Handler -= value; }
         }
         
         public event SSO_GetSLTCompletedEventHandler SSO_GetSLTCompleted {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { SSO_GetSLTHandler += value; }
+            remove { SSO_GetSLTHandler -= value; }
         }
         
         public event MD2_Offer_SetCompletedEventHandler MD2_Offer_SetCompleted {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { MD2_Offer_SetHandler += value; }
+            remove { MD2_Offer_SetHandler -= value; }
         }
         
         public event MD2_Offer_RemoveCompletedEventHandler MD2_Offer_RemoveCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { MD2_Offer_RemoveHandler += value; }
+            remove { MD2_Offer_RemoveHandler -= value; }
         }
         
         public event MD2_CreateCompletedEventHandler MD2_CreateCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { MD2_CreateHandler += value; }
+            remove { MD2_CreateHandler -= value; }
         }
         
         public event MD2_Create1CompletedEventHandler MD2_Create1Completed {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { MD2_Create1Handler += value; }
+            remove { MD2_Create1Handler -= value; }
         }
         
         public event MD2_ChangePasswordCompletedEventHandler MD2_ChangePasswordCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { MD2_ChangePasswordHandler += value; }
+            remove { MD2_ChangePasswordHandler -= value; }
         }
         
         public event MD2_RenameCompletedEventHandler MD2_RenameCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { MD2_RenameHandler += value; }
+            remove { MD2_RenameHandler -= value; }
         }
         
         public event MD2_DeleteCompletedEventHandler MD2_DeleteCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { MD2_DeleteHandler += value; }
+            remove { MD2_DeleteHandler -= value; }
         }
         
         public event MD2_EnumDomainsCompletedEventHandler MD2_EnumDomainsCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { MD2_EnumDomainsHandler += value; }
+            remove { MD2_EnumDomainsHandler -= value; }
         }
         
         public event MD2_EnumDomains1CompletedEventHandler MD2_EnumDomains1Completed {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { MD2_EnumDomains1Handler += value; }
+            remove { MD2_EnumDomains1Handler -= value; }
         }
         
         public event MD2_EnumMembersCompletedEventHandler MD2_EnumMembersCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { MD2_EnumMembersHandler += value; }
+            remove { MD2_EnumMembersHandler -= value; }
         }
         
         public event MD2_EnumMembers1CompletedEventHandler MD2_EnumMembers1Completed {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { MD2_EnumMembers1Handler += value; }
+            remove { MD2_EnumMembers1Handler -= value; }
         }
         
         public event MD2_CountMembersCompletedEventHandler MD2_CountMembersCompleted {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { MD2_CountMembersHandler += value; }
+            remove { MD2_CountMembersHandler -= value; }
         }
         
         public event MD2_CountMembers1CompletedEventHandler MD2_CountMembers1Completed {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { MD2_CountMembers1Handler += value; }
+            remove { MD2_CountMembers1Handler -= value; }
         }
         
         public event MD2_GetStateCompletedEventHandler MD2_GetStateCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { MD2_GetStateHandler += value; }
+            remove { MD2_GetStateHandler -= value; }
         }
         
         public event EWS_Email_GetCountCompletedEventHandler EWS_Email_GetCountCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { EWS_Email_GetCountHandler += value; }
+            remove { EWS_Email_GetCountHandler -= value; }
         }
         
         public event EWS_Email_GetCount1CompletedEventHandler EWS_Email_GetCount1Completed {
-            add { br += value; }
-            remove { br -= value; }
+            add { EWS_Email_GetCount1Handler += value; }
+            remove { EWS_Email_GetCount1Handler -= value; }
         }
         
         public event EWS_Email_GetCount2CompletedEventHandler EWS_Email_GetCount2Completed {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { EWS_Email_GetCount2Handler += value; }
+            remove { EWS_Email_GetCount2Handler -= value; }
         }
         
         public event EWS_Email_GetCount3CompletedEventHandler EWS_Email_GetCount3Completed {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { EWS_Email_GetCount3Handler += value; }
+            remove { EWS_Email_GetCount3Handler -= value; }
         }
         
         public event EWS_Email_GetCompletedEventHandler EWS_Email_GetCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { EWS_Email_GetHandler += value; }
+            remove { EWS_Email_GetHandler -= value; }
         }
         
         public event EWS_Email_Get1CompletedEventHandler EWS_Email_Get1Completed {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { EWS_Email_Get1Handler += value; }
+            remove { EWS_Email_Get1Handler -= value; }
         }
         
         public event EWS_Email_FindCompletedEventHandler EWS_Email_FindCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { EWS_Email_FindHandler += value; }
+            remove { EWS_Email_FindHandler -= value; }
         }
         
         public event EWS_Email_Find1CompletedEventHandler EWS_Email_Find1Completed {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { EWS_Email_Find1Handler += value; }
+            remove { EWS_Email_Find1Handler -= value; }
         }
         
         public event EWS_Email_Find2CompletedEventHandler EWS_Email_Find2Completed {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { EWS_Email_Find2Handler += value; }
+            remove { EWS_Email_Find2Handler -= value; }
         }
         
         public event EWS_Email_Find3CompletedEventHandler EWS_Email_Find3Completed {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { EWS_Email_Find3Handler += value; }
+            remove { EWS_Email_Find3Handler -= value; }
         }
     }
 }

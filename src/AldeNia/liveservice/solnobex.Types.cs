@@ -342,168 +342,168 @@ namespace AldeNia.liveservice {
     }
     public partial class solnobex {
         
-        private SSO_GetUrl1CompletedEventHandler az;
+        private SSO_GetUrl1CompletedEventHandler SSO_GetUrl1Handler;
         
-        private SSO_GetUrl2CompletedEventHandler ba;
+        private SSO_GetUrl2CompletedEventHandler SSO_GetUrl2Handler;
         
-        private SSO_GetSLTCompletedEventHandler bb;
+        private SSO_GetSLTCompletedEventHandler SSO_GetSLTHandler;
         
-        private MD2_Offer_SetCompletedEventHandler bc;
+        private MD2_Offer_SetCompletedEventHandler MD2_Offer_SetHandler;
         
-        private MD2_Offer_RemoveCompletedEventHandler bd;
+        private MD2_Offer_RemoveCompletedEventHandler MD2_Offer_RemoveHandler;
         
-        private MD2_CreateCompletedEventHandler be;
+        private MD2_CreateCompletedEventHandler MD2_CreateHandler;
         
-        private MD2_Create1CompletedEventHandler bf;
+        private MD2_Create1CompletedEventHandler MD2_Create1Handler;
         
-        private MD2_ChangePasswordCompletedEventHandler bg;
+        private MD2_ChangePasswordCompletedEventHandler MD2_ChangePasswordHandler;
         
-        private MD2_RenameCompletedEventHandler bh;
+        private MD2_RenameCompletedEventHandler MD2_RenameHandler;
         
-        private MD2_DeleteCompletedEventHandler bi;
+        private MD2_DeleteCompletedEventHandler MD2_DeleteHandler;
         
-        private MD2_EnumDomainsCompletedEventHandler bj;
+        private MD2_EnumDomainsCompletedEventHandler MD2_EnumDomainsHandler;
         
-        private MD2_EnumDomains1CompletedEventHandler bk;
+        private MD2_EnumDomains1CompletedEventHandler MD2_EnumDomains1Handler;
         
-        private MD2_EnumMembersCompletedEventHandler bl;
+        private MD2_EnumMembersCompletedEventHandler MD2_EnumMembersHandler;
         
-        private MD2_EnumMembers1CompletedEventHandler bm;
+        private MD2_EnumMembers1CompletedEventHandler MD2_EnumMembers1Handler;
         
-        private MD2_CountMembersCompletedEventHandler bn;
+        private MD2_CountMembersCompletedEventHandler MD2_CountMembersHandler;
         
-        private MD2_CountMembers1CompletedEventHandler bo;
+        private MD2_CountMembers1CompletedEventHandler MD2_CountMembers1Handler;
         
-        private MD2_GetStateCompletedEventHandler bp;
+        private MD2_GetStateCompletedEventHandler MD2_GetStateHandler;
         
-        private EWS_Email_GetCountCompletedEventHandler bq;
+        private EWS_Email_GetCountCompletedEventHandler EWS_Email_GetCountHandler;
         
-        private EWS_Email_GetCount1CompletedEventHandler br;
+        private EWS_Email_GetCount1CompletedEventHandler EWS_Email_GetCount1Handler;
         
-        private EWS_Email_GetCount2CompletedEventHandler bs;
+        private EWS_Email_GetCount2CompletedEventHandler EWS_Email_GetCount2Handler;
         
-        private EWS_Email_GetCount3CompletedEventHandler bt;
+        private EWS_Email_GetCount3CompletedEventHandler EWS_Email_GetCount3Handler;
         
-        private EWS_Email_GetCompletedEventHandler bu;
+        private EWS_Email_GetCompletedEventHandler EWS_Email_GetHandler;
         
-        private EWS_Email_Get1CompletedEventHandler bv;
+        private EWS_Email_Get1CompletedEventHandler EWS_Email_Get1Handler;
         
-        private EWS_Email_FindCompletedEventHandler bw;
+        private EWS_Email_FindCompletedEventHandler EWS_Email_FindHandler;
         
-        private EWS_Email_Find1CompletedEventHandler bx;
+        private EWS_Email_Find1CompletedEventHandler EWS_Email_Find1Handler;
         
-        private EWS_Email_Find2CompletedEventHandler bz;
+        private EWS_Email_Find2CompletedEventHandler EWS_Email_Find2Handler;
         
-        private EWS_Email_Find3CompletedEventHandler ca;
+        private EWS_Email_Find3CompletedEventHandler EWS_Email_Find3Handler;
         
-        private EWS_Email_Find4CompletedEventHandler cb;
+        private EWS_Email_Find4CompletedEventHandler EWS_Email_Find4Handler;
         
-        private EWS_Email_Find5CompletedEventHandler cc;
+        private EWS_Email_Find5CompletedEventHandler EWS_Email_Find5Handler;
         
-        private EWS_Email_SelectCompletedEventHandler ce;
+        private EWS_Email_SelectCompletedEventHandler EWS_Email_SelectHandler;
         
-        private EWS_Server_GetCurrentCompletedEventHandler cf;
+        private EWS_Server_GetCurrentCompletedEventHandler EWS_Server_GetCurrentHandler;
         
-        private EWS_Email_GetUrlByIdCompletedEventHandler cg;
+        private EWS_Email_GetUrlByIdCompletedEventHandler EWS_Email_GetUrlByIdHandler;
         
-        private EWS_Email_CreateCompletedEventHandler ch;
+        private EWS_Email_CreateCompletedEventHandler EWS_Email_CreateHandler;
         
-        private EWS_Email_Create1CompletedEventHandler ci;
+        private EWS_Email_Create1CompletedEventHandler EWS_Email_Create1Handler;
         
-        private EWS_Email_CreateDraftMessageCompletedEventHandler cj;
+        private EWS_Email_CreateDraftMessageCompletedEventHandler EWS_Email_CreateDraftMessageHandler;
         
-        private EWS_Email_DeleteCompletedEventHandler ck;
+        private EWS_Email_DeleteCompletedEventHandler EWS_Email_DeleteHandler;
         
-        private EWS_Appointment_CreateCompletedEventHandler cl;
+        private EWS_Appointment_CreateCompletedEventHandler EWS_Appointment_CreateHandler;
         
-        private EWS_Appointment_Create1CompletedEventHandler cm;
+        private EWS_Appointment_Create1CompletedEventHandler EWS_Appointment_Create1Handler;
         
-        private EWS_Appointment_OpenCompletedEventHandler cn;
+        private EWS_Appointment_OpenCompletedEventHandler EWS_Appointment_OpenHandler;
         
-        private EWS_Appointment_DeleteCompletedEventHandler co;
+        private EWS_Appointment_DeleteCompletedEventHandler EWS_Appointment_DeleteHandler;
         
-        private EWS_Appointment_Delete1CompletedEventHandler cp;
+        private EWS_Appointment_Delete1CompletedEventHandler EWS_Appointment_Delete1Handler;
         
-        private EWS_Appointment_FindCompletedEventHandler cq;
+        private EWS_Appointment_FindCompletedEventHandler EWS_Appointment_FindHandler;
         
-        private EWS_Appointment_Find1CompletedEventHandler cr;
+        private EWS_Appointment_Find1CompletedEventHandler EWS_Appointment_Find1Handler;
         
-        private EWS_Appointment_SelectCompletedEventHandler cs;
+        private EWS_Appointment_SelectCompletedEventHandler EWS_Appointment_SelectHandler;
         
-        private EWS_Appointment_GetUrlByIdCompletedEventHandler ct;
+        private EWS_Appointment_GetUrlByIdCompletedEventHandler EWS_Appointment_GetUrlByIdHandler;
         
-        private EWS_Contact_CreateCompletedEventHandler cu;
+        private EWS_Contact_CreateCompletedEventHandler EWS_Contact_CreateHandler;
         
-        private EWS_Contact_UpdateCompletedEventHandler cv;
+        private EWS_Contact_UpdateCompletedEventHandler EWS_Contact_UpdateHandler;
         
-        private EWS_Contact_DeleteCompletedEventHandler cw;
+        private EWS_Contact_DeleteCompletedEventHandler EWS_Contact_DeleteHandler;
         
-        private EWS_Contact_GetCompletedEventHandler cx;
+        private EWS_Contact_GetCompletedEventHandler EWS_Contact_GetHandler;
         
-        private EWS_Contact_Get1CompletedEventHandler cy;
+        private EWS_Contact_Get1CompletedEventHandler EWS_Contact_Get1Handler;
         
-        private EWS_Contact_Get2CompletedEventHandler cz;
+        private EWS_Contact_Get2CompletedEventHandler EWS_Contact_Get2Handler;
         
-        private EWS_Contact_Get3CompletedEventHandler da;
+        private EWS_Contact_Get3CompletedEventHandler EWS_Contact_Get3Handler;
         
-        private EWS_Folder_CreateCompletedEventHandler db;
+        private EWS_Folder_CreateCompletedEventHandler EWS_Folder_CreateHandler;
         
-        private EWS_Folder_Create1CompletedEventHandler dc;
+        private EWS_Folder_Create1CompletedEventHandler EWS_Folder_Create1Handler;
         
-        private EWS_Folder_DeleteCompletedEventHandler dd;
+        private EWS_Folder_DeleteCompletedEventHandler EWS_Folder_DeleteHandler;
         
-        private EWS_Folder_UpdateCompletedEventHandler de;
+        private EWS_Folder_UpdateCompletedEventHandler EWS_Folder_UpdateHandler;
         
-        private EWS_Folder_GetCompletedEventHandler df;
+        private EWS_Folder_GetCompletedEventHandler EWS_Folder_GetHandler;
         
-        private EWS_Folder_Get1CompletedEventHandler dg;
+        private EWS_Folder_Get1CompletedEventHandler EWS_Folder_Get1Handler;
         
-        private EWS_Folder_Get2CompletedEventHandler dh;
+        private EWS_Folder_Get2CompletedEventHandler EWS_Folder_Get2Handler;
         
-        private EWS_Folder_Get3CompletedEventHandler di;
+        private EWS_Folder_Get3CompletedEventHandler EWS_Folder_Get3Handler;
         
-        private EWS_Folder_FindCompletedEventHandler dj;
+        private EWS_Folder_FindCompletedEventHandler EWS_Folder_FindHandler;
         
-        private PS_Session_NewCompletedEventHandler dk;
+        private PS_Session_NewCompletedEventHandler PS_Session_NewHandler;
         
-        private PS_Session_New1CompletedEventHandler dl;
+        private PS_Session_New1CompletedEventHandler PS_Session_New1Handler;
         
-        private PS_Session_GetNameCompletedEventHandler dm;
+        private PS_Session_GetNameCompletedEventHandler PS_Session_GetNameHandler;
         
-        private PS_Session_CloseCompletedEventHandler dn;
+        private PS_Session_CloseCompletedEventHandler PS_Session_CloseHandler;
         
-        private PS_Mailbox_CreateCompletedEventHandler dp;
+        private PS_Mailbox_CreateCompletedEventHandler PS_Mailbox_CreateHandler;
         
-        private PS_Mailbox_SetCompletedEventHandler dq;
+        private PS_Mailbox_SetCompletedEventHandler PS_Mailbox_SetHandler;
         
-        private PS_Mailbox_Set1CompletedEventHandler dr;
+        private PS_Mailbox_Set1CompletedEventHandler PS_Mailbox_Set1Handler;
         
-        private PS_Group_CreateCompletedEventHandler ds;
+        private PS_Group_CreateCompletedEventHandler PS_Group_CreateHandler;
         
-        private PS_Group_Create1CompletedEventHandler dt;
+        private PS_Group_Create1CompletedEventHandler PS_Group_Create1Handler;
         
-        private PS_Group_Create2CompletedEventHandler du;
+        private PS_Group_Create2CompletedEventHandler PS_Group_Create2Handler;
         
-        private PS_Group_Create3CompletedEventHandler dv;
+        private PS_Group_Create3CompletedEventHandler PS_Group_Create3Handler;
         
-        private PS_Group_SetCompletedEventHandler dw;
+        private PS_Group_SetCompletedEventHandler PS_Group_SetHandler;
         
-        private PS_Group_Set1CompletedEventHandler dx;
+        private PS_Group_Set1CompletedEventHandler PS_Group_Set1Handler;
         
-        private PS_Group_AddMemberCompletedEventHandler dy;
+        private PS_Group_AddMemberCompletedEventHandler PS_Group_AddMemberHandler;
         
-        private PS_Group_AddMember1CompletedEventHandler dz;
+        private PS_Group_AddMember1CompletedEventHandler PS_Group_AddMember1Handler;
         
-        private PS_DGroup_CreateCompletedEventHandler ea;
+        private PS_DGroup_CreateCompletedEventHandler PS_DGroup_CreateHandler;
         
-        private PS_DGroup_Create1CompletedEventHandler eb;
+        private PS_DGroup_Create1CompletedEventHandler PS_DGroup_Create1Handler;
         
-        private PS_DGroup_Set1CompletedEventHandler ec;
+        private PS_DGroup_Set1CompletedEventHandler PS_DGroup_Set1Handler;
         
         private void OnEWS_Appointment_DeleteOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.EWS_Appointment_DeleteHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EWS_Appointment_DeleteHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
