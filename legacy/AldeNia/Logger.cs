@@ -33,7 +33,7 @@ namespace AldeNia
         /// Writes '...' line
         /// </summary>
         /// <param name="text">text</param>
-        public static void Write1Log(string text)
+        public static void AppendLog(string text)
         {
             Console.Write(text);
         }

@@ -8,7 +8,7 @@ namespace EConnectors
 {
     public class ConnectorLDAP : ESsource
     {
-        DirectoryEntry nRoot;
+        DirectoryEntry root;
         string basePath;
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace EConnectors
         /// </summary>
         public override void Import()
         {
-            var lfields = Program.AppSetting("ADFields").Split(',').Cast<string>().Select(field=>field.ToLower());
+            var lfields = Program.AppSetting("ADFields").Split(',').Select(field=>field.ToLower());
             List<string> columns = lfields.ToList();
             CreateTempTable(columns);
 
@@ -52,11 +52,11 @@ namespace EConnectors
                 string unit = job.orgunits[i];
 
                 string bp = string.Format("{0}/{1}{2}", cd.path.TrimEnd('/'), (unit != "" ? "ou=" + unit + "," : ""), job.basepath);
-                nRoot = new DirectoryEntry(bp, cd.userName, cd.userPassword, AuthenticationTypes.ServerBind);
-                nRoot.RefreshCache();
+                root = new DirectoryEntry(bp, cd.userName, cd.userPassword, AuthenticationTypes.ServerBind);
+                root.RefreshCache();
                 DirectorySearcher search = new DirectorySearcher
                 {
-                    SearchRoot = nRoot,
+                    SearchRoot = root,
                     SizeLimit = 140000,
                     SearchScope = SearchScope.Subtree,
                     Filter = "(objectClass=person)"

@@ -86,13 +86,13 @@ namespace EConnectors
 
         private string JoinSQLValues(List<string> values)
         {
-            var result = values.Cast<string>().Select(value => "'" + value.Replace("'", "''") + "'");
+            var result = values.Select(value => "'" + value.Replace("'", "''") + "'");
             return string.Join(",", result);
         }
 
         private void InitHeaders()
         {
-            fields = job.attributes.Cast<AttributeItem>().Where(attr => attr.external != null && attr.external != string.Empty).Select(attr => attr.local).ToList();
+            fields = job.attributes.Where(attr => attr.external != null && attr.external != string.Empty).Select(attr => attr.local).ToList();
             fieldsString = string.Join(",", fields);
         }
 
@@ -132,8 +132,8 @@ namespace EConnectors
             InitHeaders();
             string source = job.name;
             int errorThreshold = Program.AppSetting("ErrorThreshold") == null ? 5 : int.Parse(Program.AppSetting("ErrorThreshold"));
-            string filters = string.Join(" AND ", job.attributes.Cast<AttributeItem>().Where(attr => attr.filter != string.Empty && attr.filter != null).Select(attr => "(" +
-                string.Join(" OR ", attr.filter.Split(',').Cast<string>().Select(str => string.Format("{0} = '{1}'", attr.local, EscapeSql(str)))) + ")"));
+            string filters = string.Join(" AND ", job.attributes.Where(attr => attr.filter != string.Empty && attr.filter != null).Select(attr => "(" +
+                string.Join(" OR ", attr.filter.Split(',').Select(str => string.Format("{0} = '{1}'", attr.local, EscapeSql(str)))) + ")"));
             string query = string.Format("SELECT a.PRID,a.HASH,b.status_status as IsCreated,b.status_count, {0} FROM EIStore a LEFT JOIN Statuses b ON (a.PRID = b.PRID AND (b.source = '{1}' or b.source IS NULL)) WHERE ((a.HASH <> b.HASH OR b.HASH IS NULL OR b.status_status IS NULL) or b.status_status <> '0')  AND (b.status_count<{3} or b.status_count is NULL)" + (filters != string.Empty ? " AND ("+filters+")" : "") + "ORDER BY status_status", fieldsString, EscapeSql(source), errorThreshold, errorThreshold);
             SqlDataReader mdr = Program.DbQuery(query);
             try
@@ -180,10 +180,10 @@ namespace EConnectors
                         // updating status
                         PutStatus(mdr, CurrentWLID, password, pstatus, result);
                         if (pstatus == ProvisionStatus.Success)
-                        { Logger.Write1Log(string.Format("Done ({0})",string.Join(",",istat.Cast<string>().Select(res=>res==""?"Success":res)))); }
+                        { Logger.AppendLog(string.Format("Done ({0})",string.Join(",",istat.Select(res=>res==""?"Success":res)))); }
                         else
                         {
-                            Logger.Write1Log(string.Format("ERROR: '{0}'", result));
+                            Logger.AppendLog(string.Format("ERROR: '{0}'", result));
                         }
 
                     }
@@ -342,7 +342,7 @@ namespace EConnectors
             }
             mdr.Close();
             Logger.WriteLog("Copying into EIStore");
-            string fieldslist = string.Join(",", job.attributes.Cast<AttributeItem>().Select(ai => ai.local));
+            string fieldslist = string.Join(",", job.attributes.Select(ai => ai.local));
             string datetime = DateTime.Now.ToString(Program.AppSetting("DatabaseDateFormat"));
             for (int i = 0; i < j; i++)
             {

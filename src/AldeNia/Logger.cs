@@ -60,7 +60,7 @@ namespace AldeNia
             String txt = "\n" + BuildLine(text);
             Output(txt, mt);
         }
-        public static void Write1Log(string text, MessageType mt = MessageType.Info)
+        public static void AppendLog(string text, MessageType mt = MessageType.Info)
         {
             Console.ForegroundColor = GetColor(mt);
             Output(text, mt);
@@ -101,8 +101,8 @@ namespace AldeNia
         private static void Output(string text, MessageType mt)
         {
             Console.Write(text);
-            string myMT = mt.ToString().ToLower().Substring(0, 1);
-            if (ErrorLevel.Contains(myMT))
+            string typeLetter = mt.ToString().ToLower().Substring(0, 1);
+            if (ErrorLevel.Contains(typeLetter))
             {
                 ExtensionMethods.WriteToFile(text, LogFile);
             }

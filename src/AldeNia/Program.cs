@@ -157,9 +157,9 @@ namespace AldeNia
             string st = GetAttr(job, attrname);
             if (st == null) st = "";
 
-            string hashCheck = "1,true,enabled";
+            string trueValues = "1,true,enabled";
 
-            List<string> tlist = hashCheck.Split(',').ToList<string>();
+            List<string> tlist = trueValues.Split(',').ToList<string>();
             bool result = tlist.Contains(st.ToLower());
             return result;
         }
@@ -504,7 +504,6 @@ namespace AldeNia
         {
             // Get all existing job names
             var sources = jobs
-                .Cast<KeyValuePair<string,Job>>()
                 .Select(cd => "'"+ SqlString(cd.Value.name) +"'");
 
             string sourcesString = String.Join(",", sources);

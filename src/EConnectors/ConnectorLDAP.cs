@@ -10,7 +10,7 @@ namespace EConnectors
     {
         #region Variables
         private string basePath;
-        private DirectoryEntry nRoot;
+        private DirectoryEntry root;
         #endregion
         #region Construction
 
@@ -30,16 +30,16 @@ namespace EConnectors
             CreateTempTable(attrs);
             int lineCount = 0;
             if (job.orgunits == null) job.orgunits = new List<string> { "" };
-            int unitscounter = job.orgunits.Count;
-            for (int i = 0; i < unitscounter; i++)
+            int unitCount = job.orgunits.Count;
+            for (int i = 0; i < unitCount; i++)
             {
                 string orgunit = job.orgunits[i];
                 string path = string.Format("{0}/{1}{2}", cd.path.TrimEnd('/'), ((orgunit != "") ? "ou=" + orgunit + "," : ""), job.basepath);
-                nRoot = new DirectoryEntry(path, cd.userName, cd.userPassword, AuthenticationTypes.ServerBind);
-                nRoot.RefreshCache();
+                root = new DirectoryEntry(path, cd.userName, cd.userPassword, AuthenticationTypes.ServerBind);
+                root.RefreshCache();
                 var searcher = new DirectorySearcher
                 {
-                    SearchRoot = nRoot,
+                    SearchRoot = root,
                     SizeLimit = 140000,
                     SearchScope = SearchScope.Subtree,
                     Filter = "(objectClass=person)"
@@ -50,7 +50,7 @@ namespace EConnectors
                 }
                 var searchResultCollection = searcher.FindAll();
                 var positions = searchResultCollection.Count;
-                Logger.WriteLog(string.Format("Importing {0}/{1} '{2}': {3} ", (i + 1).ToString(), unitscounter.ToString(), orgunit, positions.ToString()), Logger.MessageType.Info);
+                Logger.WriteLog(string.Format("Importing {0}/{1} '{2}': {3} ", i + 1, unitCount, orgunit, positions), Logger.MessageType.Info);
                 foreach (SearchResult result in searchResultCollection)
                 {
                     ResultPropertyCollection rpc = result.Properties;
@@ -59,7 +59,7 @@ namespace EConnectors
                     {
                         foreach (Object obj in rpc[propertyAttributeKey])
                         {
-                            string key = propertyAttributeKey.ToString().ToLower();
+                            string key = propertyAttributeKey.ToLower();
                             string val = obj.ToString();
                             if (attrs.Contains(key))
                             {

@@ -100,7 +100,7 @@ namespace EConnectors
                     custom.Add(pst.command);
                 }
             }
-            string LogCategory = "";
+            string result = "";
             PSErrorTrigger = null;
             if (native.Count > 0)
             {
@@ -111,10 +111,10 @@ namespace EConnectors
                 catch (Exception e)
                 {
                     string response = e.Message;
-                    LogCategory = "Native error: " + e.Message;
+                    result = "Native error: " + e.Message;
                     foreach (string s in existsMessages)
                     {
-                        if (response.Contains(s)) LogCategory = "Exists";
+                        if (response.Contains(s)) result = "Exists";
                     }
                 }
             }
@@ -129,10 +129,10 @@ namespace EConnectors
                     if (!ignoreErrors)
                     {
                         string response = e.Message;
-                        LogCategory = "Native error: " + e.Message;
+                        result = "Native error: " + e.Message;
                         foreach (string s in existsMessages)
                         {
-                            if (response.Contains(s)) LogCategory = "Exists";
+                            if (response.Contains(s)) result = "Exists";
                         }
                     }
                     else
@@ -141,11 +141,11 @@ namespace EConnectors
                     }
                 }
             }
-            return (LogCategory);
+            return (result);
         }
         public override string CreateLine(Dictionary<string, string> attrs)
         {
-            string LogCategory = "";
+            string result = "";
             string WindowsLiveId = attrs["_WindowsLiveID"];
             string Password = attrs["_Password"];
             string type = JobType(attrs);
@@ -160,14 +160,14 @@ namespace EConnectors
                     break;
             }
             ApplyPSTemplate(job.powershellCreate, attrs, ref psc);
-            LogCategory = ExecutePSCommands(psc, attrs["_Domain"], job.psCreateIgnoreErrors);
+            result = ExecutePSCommands(psc, attrs["_Domain"], job.psCreateIgnoreErrors);
             if (PSErrorTrigger != null) { PutLog(attrs["_PRID"], WindowsLiveId, Password, ESsource.LogCategory.CreateAccountCustom, ProvisionStatus.Error, PSErrorTrigger, ""); }
             base.CreateLine(attrs);
-            return LogCategory;
+            return result;
         }
         public override string UpdateLine(Dictionary<string, string> attrs)
         {
-            string LogCategory = "";
+            string result = "";
             string WindowsLiveId = attrs["_WindowsLiveID"];
             string type = JobType(attrs);
             List<PSTask> psc = new List<PSTask>();
@@ -179,11 +179,11 @@ namespace EConnectors
                         psc.Add(new PSTask(true, String.Format("set-mailbox '{1}' -WindowsLiveID '{0}'", EscapePS(WindowsLiveId), EscapePS(attrs["_status_WLID"])), "Rename WLID"));
                     }
                     psc.Add(new PSTask(true, string.Format("set-mailbox '{0}' ", EscapePS(WindowsLiveId)) + string.Join(" ",
-                                    (from attribute in attrs.Cast<KeyValuePair<string, string>>().Where(attribute => attribute.Key.ToLower().StartsWith("customattribute") && (!attribute.Key.StartsWith("_")))
+                                    (from attribute in attrs.Where(attribute => attribute.Key.ToLower().StartsWith("customattribute") && (!attribute.Key.StartsWith("_")))
                                      select string.Format(" -{0} \"{1}\" ", attribute.Key, attribute.Value.ScreenPS().Trim()))),
                              "Set Mailbox attributes"));
                     psc.Add(new PSTask(true, string.Format("set-user '{0}' -ResetPasswordOnNextLogon $false ", EscapePS(WindowsLiveId)) + string.Join(" ",
-                                    (from attribute in attrs.Cast<KeyValuePair<string, string>>().Where(attribute => (!attribute.Key.ToLower().StartsWith("customattribute")) && (!attribute.Key.StartsWith("_")))
+                                    (from attribute in attrs.Where(attribute => (!attribute.Key.ToLower().StartsWith("customattribute")) && (!attribute.Key.StartsWith("_")))
                                      select string.Format(" -{0} \"{1}\" ", attribute.Key, attribute.Value.ScreenPS().Trim()))),
                              "Set User attributes"));
                     if ((job.changePassword) && (attrs["_status_Password"] != attrs["_Password"]) && ((attrs["_status_Password"] != string.Empty) && (attrs["_status_Password"] != null)))
@@ -193,16 +193,16 @@ namespace EConnectors
                     break;
                 case "mailcontacts":
                     psc.Add(new PSTask(true, string.Format("set-mailcontact '{0}' ", EscapePS(WindowsLiveId)) + string.Join(" ",
-                                (from attribute in attrs.Cast<KeyValuePair<string, string>>().Where(attribute => attribute.Key.ToLower().StartsWith("customattribute") && !attribute.Key.StartsWith("_"))
+                                (from attribute in attrs.Where(attribute => attribute.Key.ToLower().StartsWith("customattribute") && !attribute.Key.StartsWith("_"))
                                  select string.Format(" -{0} \"{1}\" ", attribute.Key, attribute.Value.ScreenPS().Trim()))),
                         "Set Mailcontact attributes"));
                     break;
             }
             ApplyPSTemplate(job.powershellUpdate, attrs, ref psc);
-            LogCategory = ExecutePSCommands(psc, attrs["_Domain"], job.psUpdateIgnoreErrors);
+            result = ExecutePSCommands(psc, attrs["_Domain"], job.psUpdateIgnoreErrors);
             if (PSErrorTrigger != null) { PutLog(attrs["_PRID"], WindowsLiveId, null, ESsource.LogCategory.UpdateAccountCustom, ProvisionStatus.Error, PSErrorTrigger, ""); }
             base.UpdateLine(attrs);
-            return LogCategory;
+            return result;
         }
         private List<Dictionary<string, string>> ParsePSResults(string result)
         {
@@ -241,7 +241,7 @@ namespace EConnectors
                     foreach (string domain in domainList)
                     {
                         List<Dictionary<string, string>> linesInfo = ParsePSResults(ws.PS_Execute("get-accepteddomain | select Name",domain));
-                        domains.AddRange(linesInfo.Cast<Dictionary<string, string>>().Select(line => line["Name"]).ToList());
+                        domains.AddRange(linesInfo.Select(line => line["Name"]).ToList());
                     }
                     Logger.WriteLog(string.Format("SOLNOBEX succesfully connected, {0} domains retrieved.",domains.Count()), Logger.MessageType.Info);
                 }

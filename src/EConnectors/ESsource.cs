@@ -139,7 +139,7 @@ namespace EConnectors
         private string JoinSQLValues(List<string> values)
         {
 
-            var ret = from value in values.Cast<string>()
+            var ret = from value in values
                       select "'" + value.Replace("'", "''") + "'";
 
             return string.Join(",", ret);
@@ -147,7 +147,7 @@ namespace EConnectors
 
         private void InitHeaders()
         {
-            fields = job.attributes.Cast<AttributeItem>().Where(attr => attr.external != null && attr.external != string.Empty).Select(attr => attr.local).ToList<string>();
+            fields = job.attributes.Where(attr => attr.external != null && attr.external != string.Empty).Select(attr => attr.local).ToList<string>();
             fieldsString = string.Join(",", fields);
         }
 
@@ -180,7 +180,7 @@ namespace EConnectors
             {
                 statements.Add(String.Format("INSERT INTO Statuses(PRID,source) VALUES ('{0}','{1}')", prid, source));
             }
-            statements.Add(String.Format("UPDATE Statuses SET status_date = '{1}', status_status = {2}, status_result = '{3}', status_wlid = '{4}', status_password = '{5}', HASH = '{6}', source = '{7}', status_count = {8} WHERE PRID = '{0}' AND source='{7}'", prid, d, (int)status, result.Replace("'", "''"), CurrentWLID.Replace("'", "''"), password.Replace("'", "''"), mdr["HASH"].ToString().Replace("'", "''"), job.name, (int)status == 0 ? "0" : "status_count + 1"));
+            statements.Add(String.Format("UPDATE Statuses SET status_date = '{1}', status_status = {2}, status_result = '{3}', status_wlid = '{4}', status_password = '{5}', HASH = '{6}', source = '{7}', status_count = {8} WHERE PRID = '{0}' AND source='{7}'", prid, d, (int)status, result.Replace("'", "''"), CurrentWLID.Replace("'", "''"), password.Replace("'", "''"), mdr["HASH"].ToString().Replace("'", "''"), job.name, status == ProvisionStatus.Success ? "0" : "status_count + 1"));
             if (result == "Absents")
             {
                 statements.Add(String.Format("DELETE FROM Statuses WHERE PRID = '{0}' AND source='{1}'", prid, source));
@@ -214,11 +214,11 @@ namespace EConnectors
             int ErrorThreshold = Program.AppSetting("ErrorThreshold") == null ? 5 : int.Parse(Program.AppSetting("ErrorThreshold"));
             int PasswordLength = Program.AppSetting("PasswordLength") == null ? 6 : int.Parse(Program.AppSetting("PasswordLength"));
 
-            string filter = string.Join(" AND ", job.attributes.Cast<AttributeItem>().Where(attr => attr.filter != string.Empty && attr.filter != null).Select(attr => "(" + string.Join(" OR ", attr.filter.Split(',').Select(str => String.Format("{0} = '{1}'", attr.local, str))) + ")"));
-            string __sql_tail = String.Format("FROM EIStore a LEFT JOIN Statuses b ON (a.PRID = b.PRID AND (b.source = '{0}' or b.source IS NULL)) WHERE ((a.HASH <> b.HASH OR b.HASH IS NULL OR b.status_status IS NULL) or b.status_status <> '0')  AND (b.status_count<{1} or b.status_count is NULL)" + (filter != String.Empty ? " AND (" + filter + ")" : "") + "ORDER BY status_status", jobName, ErrorThreshold);
+            string filter = string.Join(" AND ", job.attributes.Where(attr => attr.filter != string.Empty && attr.filter != null).Select(attr => "(" + string.Join(" OR ", attr.filter.Split(',').Select(str => String.Format("{0} = '{1}'", attr.local, str))) + ")"));
+            string sqlTail = String.Format("FROM EIStore a LEFT JOIN Statuses b ON (a.PRID = b.PRID AND (b.source = '{0}' or b.source IS NULL)) WHERE ((a.HASH <> b.HASH OR b.HASH IS NULL OR b.status_status IS NULL) or b.status_status <> '0')  AND (b.status_count<{1} or b.status_count is NULL)" + (filter != String.Empty ? " AND (" + filter + ")" : "") + "ORDER BY status_status", jobName, ErrorThreshold);
 
 
-            string sql = String.Format("SELECT a.PRID,a.HASH,b.status_status as IsCreated,b.status_count,b.status_wlid,b.status_password,{0} ", fieldsString) + __sql_tail;
+            string sql = String.Format("SELECT a.PRID,a.HASH,b.status_status as IsCreated,b.status_count,b.status_wlid,b.status_password,{0} ", fieldsString) + sqlTail;
 
 
 
@@ -352,13 +352,13 @@ namespace EConnectors
                         if (p == ProvisionStatus.Success)
                         {
 
-                            Logger.Write1Log(String.Format("{0}", string.Join(",", from er in results.Cast<ExportResult>() select GetLogCategory(er.logCategory) + (er.provisionStatus==ProvisionStatus.Success ? " Done" : er.result))), Logger.MessageType.Info);
+                            Logger.AppendLog(String.Format("{0}", string.Join(",", from er in results select GetLogCategory(er.logCategory) + (er.provisionStatus==ProvisionStatus.Success ? " Done" : er.result))), Logger.MessageType.Info);
 
 
                         }
                         else
                         {
-                            Logger.Write1Log(String.Format("ERROR: '{0}'", res), Logger.MessageType.Error);
+                            Logger.AppendLog(String.Format("ERROR: '{0}'", res), Logger.MessageType.Error);
                         }
 
                     }
@@ -463,7 +463,7 @@ namespace EConnectors
             string[] allrows = new String[AmountImported];
             Regex r = new Regex(Program.AppSetting("TemplatePattern"));
             string value;
-            int chk = 0;
+            int rowCount = 0;
             SqlDataReader rdr = Program.DbQuery(String.Format("SELECT * FROM [{0}]", tempTable));
 
 
@@ -479,7 +479,7 @@ namespace EConnectors
             while (rdr.Read())
             {
                 List<string> row = new List<string>();
-                bool skip = true;
+                bool keep = true;
                 foreach (AttributeItem ai in job.attributes)
                 {
                     string str = ai.external;
@@ -521,37 +521,37 @@ namespace EConnectors
                         string[] filter = ai.filter.Split(',');
                         if (!filter.Contains(str))
                         {
-                            skip = false;
+                            keep = false;
                         }
                     }
                     
                 }
 
-                if (skip)
+                if (keep)
                 {
-                    allrows[chk++] = JoinSQLValues(row);
+                    allrows[rowCount++] = JoinSQLValues(row);
                 }
 
             }
             rdr.Close();
 
             Logger.WriteDashLine(Logger.LineChars.Lower, Logger.MessageType.Line);
-            Logger.WriteLog(string.Format("Copying into EIStore. Amount to proceed: {0}", chk), Logger.MessageType.Warning);
+            Logger.WriteLog(string.Format("Copying into EIStore. Amount to proceed: {0}", rowCount), Logger.MessageType.Warning);
 
 
-            string _commonfields = string.Join(",", from ai in job.attributes.Cast<AttributeItem>() select ai.local);
+            string _commonfields = string.Join(",", from ai in job.attributes select ai.local);
             string _d = DateTime.Now.ToString(Program.AppSetting("DatabaseDateFormat"));
 
 
-            int copycoount = 0;
+            int copyCount = 0;
 
-            for (int i = 0; i < chk; i++)
+            for (int i = 0; i < rowCount; i++)
             {
                 string sql = String.Format("INSERT INTO EIStore ({0},Source,DateAdd) VALUES ({1},'{2}','{3}')", _commonfields, allrows[i], job.name, _d);
                 try
                 {
                     Execute(sql);
-                    copycoount++;
+                    copyCount++;
                 }
                 catch (Exception e)
                 {
@@ -562,7 +562,7 @@ namespace EConnectors
 
 
             }
-            AmountCopied = copycoount;
+            AmountCopied = copyCount;
 
 
         }
