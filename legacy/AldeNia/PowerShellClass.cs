@@ -86,11 +86,10 @@ namespace AldeNia
                 powerShell.Streams.Error.Clear();
                 result = powerShell.Invoke();
 
-                ErrorRecord firstError = powerShell.Streams.Error.LastOrDefault();
-                if (firstError != null)
+                ErrorRecord lastError = powerShell.Streams.Error.LastOrDefault();
+                if (lastError != null)
                 {
-                    String errorMessage = firstError.Exception.Message;
-                    throw new Exception(errorMessage);
+                    throw new Exception(lastError.Exception.Message);
                 }
             }
 

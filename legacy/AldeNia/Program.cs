@@ -205,8 +205,8 @@ namespace AldeNia
                 j.type = GetAttr(con, "Type");
                 j.table = GetAttr(con, "Table");
                 j.connection = GetAttr(con, "Connection");
-                string ed = GetAttr(con, "ForcePSContact");
-                j.forcePSContact = (ed=="true" || ed=="1");
+                string forceContact = GetAttr(con, "ForcePSContact");
+                j.forcePSContact = (forceContact=="true" || forceContact=="1");
 
                 string st = GetAttr(con, "State");
                 if (st == null)

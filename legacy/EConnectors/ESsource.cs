@@ -301,7 +301,7 @@ namespace EConnectors
             {
                 //Data row
                 List<string> islist = new List<string>();
-                bool be = true;
+                bool keep = true;
                 foreach (AttributeItem item in job.attributes)
                 {
                     string fieldvalue = item.external;
@@ -334,10 +334,10 @@ namespace EConnectors
                     {
                         string [] items = item.filter.Split(',');
                         if(!items.Contains(fieldvalue))
-                        { be = false;  }
+                        { keep = false;  }
                     }
                 }
-                if(be)
+                if(keep)
                     isqlvalues[j++] = JoinSQLValues(islist);
             }
             mdr.Close();

@@ -74,11 +74,10 @@ namespace AldeNia
             {
                 powerShell.Streams.Error.Clear();
                 results = powerShell.Invoke();
-                var f = powerShell.Streams.Error.LastOrDefault();
-                if (f != null)
+                var lastError = powerShell.Streams.Error.LastOrDefault();
+                if (lastError != null)
                 {
-                    string exceptiontext = f.Exception.Message;
-                    throw new Exception(exceptiontext);
+                    throw new Exception(lastError.Exception.Message);
                 }
             }
 

@@ -367,7 +367,7 @@ namespace AldeNia
 
             
 
-            bool mainCycleCompleted = false;
+            bool jobsProceeded = false;
             // Main cycle
             foreach (KeyValuePair<string, Job> kv in jobs)
             {
@@ -411,9 +411,9 @@ namespace AldeNia
                         {
                             if (kv.Value.direction == "import" && (tp.HasFlag(TaskParams.All) || tp.HasFlag(TaskParams.Import) || taskScheduler))
                             {
-                                if (!mainCycleCompleted)
+                                if (!jobsProceeded)
                                 {
-                                    mainCycleCompleted = true;
+                                    jobsProceeded = true;
                                 }
 
                                 Logger.WriteDashLine(Logger.LineChars.Upper, Logger.MessageType.Line);
@@ -442,7 +442,7 @@ namespace AldeNia
                             }
                             else if (kv.Value.direction == "export" && (tp.HasFlag(TaskParams.All) || tp.HasFlag(TaskParams.Export) || taskScheduler))
                             {
-                                mainCycleCompleted = true;
+                                jobsProceeded = true;
                                 Logger.WriteDashLine(Logger.LineChars.Upper, Logger.MessageType.Line);
                                 Logger.WriteLog(String.Format(
                                     "EXPORT: Connecting to datasource \"{0}\" ({1})",
@@ -494,7 +494,7 @@ namespace AldeNia
                 }
             }
 
-            if (!mainCycleCompleted)
+            if (!jobsProceeded)
             {
                 Logger.WriteLog("No jobs to proceed", Logger.MessageType.Warning);
             }
