@@ -72,8 +72,7 @@ namespace EConnectors
         /// <returns>escaped string</returns>
         public static string ScreenPS(this string inStr)
         {
-            string retStr = inStr.Replace("`", "``").Replace("\"", "`\"").Replace("$", "`$");
-            return retStr;
+            return inStr.Replace("`", "``").Replace("\"", "`\"").Replace("$", "`$");
         }
 
     }

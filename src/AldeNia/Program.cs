@@ -134,7 +134,6 @@ namespace AldeNia
 
                 cData.name = GetAttr(data, "Name");
                 cData.connectionType = GetAttr(data, "Type");
-                cData.userPassword = GetAttr(data, "UserPassword");
                 cData.connectionString = GetAttr(data, "ConnectionString");
                 cData.path = GetAttr(data, "Path");
                 cData.delimiter = GetAttr(data, "Delimiter");
@@ -243,13 +242,13 @@ namespace AldeNia
                 string ignoreErrors = GetAttr(job.SelectSingleNode("powershellCreate"), "IgnoreErrors");
                 if (ignoreErrors != null)
                 {
-                    sJob.psCreateIgnoreErrors = (ignoreErrors.ToLower() == "true" || ignoreErrors == "1" ? true : false);
+                    sJob.psCreateIgnoreErrors = (ignoreErrors.ToLower() == "true" || ignoreErrors == "1");
                 }
 
                 ignoreErrors = GetAttr(job.SelectSingleNode("powershellUpdate"), "IgnoreErrors");
                 if (ignoreErrors != null)
                 {
-                    sJob.psUpdateIgnoreErrors = (ignoreErrors.ToLower() == "true" || ignoreErrors == "1" ? true : false);
+                    sJob.psUpdateIgnoreErrors = (ignoreErrors.ToLower() == "true" || ignoreErrors == "1");
                 }
 
                 ignoreErrors = GetAttr(job.SelectSingleNode("powershellCreateUpdate"), "IgnoreErrors");

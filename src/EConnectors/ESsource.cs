@@ -292,7 +292,7 @@ namespace EConnectors
 
                     string password = attrs.ContainsKey("Password") ? attrs["Password"] : "";
                     //Выставление пароля в учетке, если не существует
-                    if (!attrs.ContainsKey("Password") && attrs["_status_Password"].ToString() != String.Empty) password = attrs["_status_Password"].ToString();
+                    if (!attrs.ContainsKey("Password") && attrs["_status_Password"] != String.Empty) password = attrs["_status_Password"];
 
                     if (password == null || (password == string.Empty))
                         password = System.Guid.NewGuid().ToString().Replace("-", "").Substring(0, PasswordLength);
@@ -352,7 +352,7 @@ namespace EConnectors
                         if (p == ProvisionStatus.Success)
                         {
 
-                            Logger.AppendLog(String.Format("{0}", string.Join(",", from er in results select GetLogCategory(er.logCategory) + (er.provisionStatus==ProvisionStatus.Success ? " Done" : er.result))), Logger.MessageType.Info);
+                            Logger.AppendLog(string.Join(",", from er in results select GetLogCategory(er.logCategory) + (er.provisionStatus==ProvisionStatus.Success ? " Done" : er.result)), Logger.MessageType.Info);
 
 
                         }

@@ -48,10 +48,7 @@ namespace EConnectors
 
       public static string ScreenPS(this string inStr)
       {
-          string result = inStr.Replace("`", "``").Replace("\"", "`\"").Replace("$", "`$");
-
-
-          return result;
+          return inStr.Replace("`", "``").Replace("\"", "`\"").Replace("$", "`$");
       }
       public static string WriteToFile(this string message, string filepath)
       {
