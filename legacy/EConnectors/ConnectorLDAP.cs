@@ -82,10 +82,10 @@ namespace EConnectors
                             {
                                 if (karr.ContainsKey(key))
                                 {
-                                    karr[key] += " ; " + value;
+                                    karr[key] += " ; " + value.Trim();
                                 }
                                 else
-                                    karr.Add(key, CleanString(value).Trim());
+                                    karr.Add(key, value.Trim());
                             }
                         }
                     }
@@ -107,6 +107,7 @@ namespace EConnectors
                 }
                 results.Dispose();
                 search.Dispose();
+                root.Dispose();
             }
             AmountImported = ImportedUsers;
             base.Import();
@@ -117,6 +118,7 @@ namespace EConnectors
         /// </summary>
         public override void Close()
         {
+            if (root != null) root.Dispose();
             base.Close();
         }
     }

@@ -32,6 +32,7 @@ namespace EConnectors
             catch
             {
                 IsConnected = false;
+                throw;
             }
         }
 

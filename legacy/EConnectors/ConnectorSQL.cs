@@ -35,6 +35,7 @@ namespace EConnectors
             catch
             {
                 IsConnected = false;
+                throw;
             }
         }
 

@@ -267,7 +267,7 @@ namespace EConnectors
         {
             if (tempTable != null)
             {
-                Execute(string.Format("DROP TABLE {0}", tempTable));
+                Execute(string.Format("IF EXISTS(SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = '{0}') DROP TABLE {0}", tempTable));
                 Logger.WriteLog(string.Format("Temporary table '{0}' was deleted.", tempTable));
             }
         }
@@ -297,50 +297,56 @@ namespace EConnectors
             {
                 colnames.Add(mdr.GetName(i).ToLower());
             }
-            while (mdr.Read())
+            try
             {
-                //Data row
-                List<string> islist = new List<string>();
-                bool keep = true;
-                foreach (AttributeItem item in job.attributes)
+                while (mdr.Read())
                 {
-                    string fieldvalue = item.external;
-                    // template processing
-                    MatchCollection matches = templatePattern.Matches(fieldvalue);
-                    foreach (Match match in matches)
+                    //Data row
+                    List<string> islist = new List<string>();
+                    bool keep = true;
+                    foreach (AttributeItem item in job.attributes)
                     {
-                        string fieldname = match.Groups[1].Value.ToLower();
-                        int sIndex = match.Groups[2].Value == "" ? 0 : int.Parse(match.Groups[2].Value);
-                        int eIndex = match.Groups[3].Value == "" ? 0 : int.Parse(match.Groups[3].Value);
-                        if (sIndex!=0 & eIndex==0 && mdr[fieldname].ToString().Length>sIndex)
+                        string fieldvalue = item.external;
+                        // template processing
+                        MatchCollection matches = templatePattern.Matches(fieldvalue);
+                        foreach (Match match in matches)
                         {
-                            templateValue = mdr[fieldname].ToString().Substring(0, sIndex);
-                        }
-                        else if(sIndex!=0 & eIndex!=0 && mdr[fieldname].ToString().Length>eIndex)
-                        {
-                            templateValue = mdr[fieldname].ToString().Substring(sIndex,eIndex - sIndex);
-                        }
-                        else
-                        {
-                            if (colnames.Contains(fieldname))
-                                templateValue = mdr[fieldname].ToString();
+                            string fieldname = match.Groups[1].Value.ToLower();
+                            int sIndex = match.Groups[2].Value == "" ? 0 : int.Parse(match.Groups[2].Value);
+                            int eIndex = match.Groups[3].Value == "" ? 0 : int.Parse(match.Groups[3].Value);
+                            if (sIndex!=0 & eIndex==0 && colnames.Contains(fieldname) && mdr[fieldname].ToString().Length>sIndex)
+                            {
+                                templateValue = mdr[fieldname].ToString().Substring(0, sIndex);
+                            }
+                            else if(sIndex!=0 & eIndex!=0 && colnames.Contains(fieldname) && mdr[fieldname].ToString().Length>eIndex)
+                            {
+                                templateValue = mdr[fieldname].ToString().Substring(sIndex,eIndex - sIndex);
+                            }
                             else
-                                templateValue = "";
+                            {
+                                if (colnames.Contains(fieldname))
+                                    templateValue = mdr[fieldname].ToString();
+                                else
+                                    templateValue = "";
+                            }
+                            fieldvalue = fieldvalue.Replace(match.Value, templateValue);
                         }
-                        fieldvalue = fieldvalue.Replace(match.Value, templateValue);
+                        islist.Add(fieldvalue);
+                        if (item.filter != string.Empty & item.filter != null)
+                        {
+                            string [] items = item.filter.Split(',');
+                            if(!items.Contains(fieldvalue))
+                            { keep = false;  }
+                        }
                     }
-                    islist.Add(fieldvalue);
-                    if (item.filter != string.Empty & item.filter != null)
-                    {
-                        string [] items = item.filter.Split(',');
-                        if(!items.Contains(fieldvalue))
-                        { keep = false;  }
-                    }
+                    if(keep)
+                        isqlvalues[j++] = JoinSQLValues(islist);
                 }
-                if(keep)
-                    isqlvalues[j++] = JoinSQLValues(islist);
             }
-            mdr.Close();
+            finally
+            {
+                mdr.Close();
+            }
             Logger.WriteLog("Copying into EIStore");
             string fieldslist = string.Join(",", job.attributes.Select(ai => ai.local));
             string datetime = DateTime.Now.ToString(Program.AppSetting("DatabaseDateFormat"));

@@ -65,7 +65,7 @@ namespace EConnectors
                             {
                                 if (linePair.ContainsKey(key))
                                 {
-                                    linePair[key] += " ; " + val;
+                                    linePair[key] += " ; " + val.Trim();
                                 }
                                 else
                                 {
@@ -94,12 +94,14 @@ namespace EConnectors
                 }
                 searchResultCollection.Dispose();
                 searcher.Dispose();
+                root.Dispose();
             }
             AmountImported = lineCount;
             base.Import();
         }
         public override void Close()
         {
+            if (root != null) root.Dispose();
             base.Close();
         }
     }

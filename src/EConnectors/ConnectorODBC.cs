@@ -31,6 +31,7 @@ namespace EConnectors
             catch
             {
                 IsConnected = false;
+                throw;
             }
         }
         public override void Import()

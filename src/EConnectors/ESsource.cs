@@ -246,14 +246,17 @@ namespace EConnectors
                     accounts_cache.Add(dRow);
                 }
 
-                rdr.Close();
-
                 Logger.WriteLog("Cache succesfully created.", Logger.MessageType.Info);
 
             }
             catch (Exception e)
             {
                 Logger.WriteLog("Cache creation failed. Error: " + e.Message, Logger.MessageType.Error);
+                throw;
+            }
+            finally
+            {
+                rdr.Close();
             }
 
 
@@ -448,7 +451,7 @@ namespace EConnectors
         {
             if (tempTable != null)
             {
-                Execute(String.Format("DROP TABLE {0}", tempTable));
+                Execute(String.Format("IF EXISTS(SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = '{0}') DROP TABLE {0}", tempTable));
                 Logger.WriteLog(String.Format("Temporary table '{0}' has been deleted.", tempTable), Logger.MessageType.Info);
             }
         }
@@ -476,64 +479,70 @@ namespace EConnectors
             }
 
 
-            while (rdr.Read())
+            try
             {
-                List<string> row = new List<string>();
-                bool keep = true;
-                foreach (AttributeItem ai in job.attributes)
+                while (rdr.Read())
                 {
-                    string str = ai.external;
-                    MatchCollection m = r.Matches(str);
-                    foreach (Match mc in m)
+                    List<string> row = new List<string>();
+                    bool keep = true;
+                    foreach (AttributeItem ai in job.attributes)
                     {
-                        string name = mc.Groups[1].Value.ToLower();
-                        int mar1 = mc.Groups[2].Value == "" ? 0 : System.Int32.Parse(mc.Groups[2].Value);
-                        int mar2 = mc.Groups[3].Value == "" ? 0 : System.Int32.Parse(mc.Groups[3].Value);
-                        if (mar1 != 0 && mar2 == 0 & rdr[name].ToString().Length > mar1)
+                        string str = ai.external;
+                        MatchCollection m = r.Matches(str);
+                        foreach (Match mc in m)
                         {
-                            value = rdr[name].ToString().Substring(0, mar1);
-                        }
-                        else
-                        {
-                            if (mar1 != 0 && mar2 != 0 & rdr[name].ToString().Length >= mar1 + mar2)
+                            string name = mc.Groups[1].Value.ToLower();
+                            int mar1 = mc.Groups[2].Value == "" ? 0 : System.Int32.Parse(mc.Groups[2].Value);
+                            int mar2 = mc.Groups[3].Value == "" ? 0 : System.Int32.Parse(mc.Groups[3].Value);
+                            if (mar1 != 0 && queryfields.Contains(name) && mar2 == 0 & rdr[name].ToString().Length > mar1)
                             {
-                                value = rdr[name].ToString().Substring(mar1, mar2);
+                                value = rdr[name].ToString().Substring(0, mar1);
                             }
                             else
                             {
-                                if (queryfields.Contains(name))
+                                if (mar1 != 0 && queryfields.Contains(name) && mar2 != 0 & rdr[name].ToString().Length >= mar1 + mar2)
                                 {
-                                    value = rdr[name].ToString();
+                                    value = rdr[name].ToString().Substring(mar1, mar2);
                                 }
                                 else
                                 {
-                                    value = "";
+                                    if (queryfields.Contains(name))
+                                    {
+                                        value = rdr[name].ToString();
+                                    }
+                                    else
+                                    {
+                                        value = "";
+                                    }
                                 }
                             }
+                            str = str.Replace(mc.Value, value);
                         }
-                        str = str.Replace(mc.Value, value);
-                    }
 
-                    row.Add(str);
-                    if (ai.filter != String.Empty & ai.filter != null)
-                    {
-
-                        string[] filter = ai.filter.Split(',');
-                        if (!filter.Contains(str))
+                        row.Add(str);
+                        if (ai.filter != String.Empty & ai.filter != null)
                         {
-                            keep = false;
+
+                            string[] filter = ai.filter.Split(',');
+                            if (!filter.Contains(str))
+                            {
+                                keep = false;
+                            }
                         }
-                    }
                     
-                }
+                    }
 
-                if (keep)
-                {
-                    allrows[rowCount++] = JoinSQLValues(row);
-                }
+                    if (keep)
+                    {
+                        allrows[rowCount++] = JoinSQLValues(row);
+                    }
 
+                }
             }
-            rdr.Close();
+            finally
+            {
+                rdr.Close();
+            }
 
             Logger.WriteDashLine(Logger.LineChars.Lower, Logger.MessageType.Line);
             Logger.WriteLog(string.Format("Copying into EIStore. Amount to proceed: {0}", rowCount), Logger.MessageType.Warning);
