@@ -49,6 +49,11 @@ namespace AldeNia
             if (!debug)
             {
                 results = powerShell.Invoke();
+                ErrorRecord lastError = powerShell.Streams.Error.LastOrDefault();
+                if (lastError != null)
+                {
+                    throw new Exception(lastError.Exception.Message);
+                }
             }
         }
 
@@ -78,7 +83,7 @@ namespace AldeNia
             powerShell.Commands.Clear();
             foreach (string scriptLine in psCommands)
                 powerShell.Commands.AddScript(scriptLine);
-            Collection<PSObject> result = null;
+            Collection<PSObject> result = new Collection<PSObject>();
 
 
             if (!debug)
@@ -120,13 +125,10 @@ namespace AldeNia
         public void Dispose()
         {
 
-            if (!debug)
-            {
-                runspace.Dispose();
-                runspace = null;
-                powerShell.Dispose();
-                powerShell = null;
-            }
+            runspace.Dispose();
+            runspace = null;
+            powerShell.Dispose();
+            powerShell = null;
         }
 
 

@@ -378,11 +378,17 @@ namespace AldeNia
                                         Logger.WriteLog(String.Format("IMPORT: Connecting to datasource \"{0}\" ({1})",dd.name,dd.connectionType));
                                         Logger.WriteLog("".PadRight(divLen, divLowerChar));
                                         currentConnector.Connect();
-                                        currentConnector.Import();
-                                        Logger.WriteLog("Imported amount: "+ currentConnector.AmountImported);
-                                        currentConnector.Copy();
-                                        Logger.WriteLog("Data copied, closing connection.");
-                                        currentConnector.Close();
+                                        try
+                                        {
+                                            currentConnector.Import();
+                                            Logger.WriteLog("Imported amount: "+ currentConnector.AmountImported);
+                                            currentConnector.Copy();
+                                            Logger.WriteLog("Data copied, closing connection.");
+                                        }
+                                        finally
+                                        {
+                                            currentConnector.Close();
+                                        }
                                         Logger.WriteLog("".PadRight(divLen, divUpperChar));
                                     }
                                     break;
@@ -395,10 +401,16 @@ namespace AldeNia
                                         Logger.WriteLog("".PadRight(divLen, divLowerChar));
                                         currentConnector.Connect();
                                         Logger.WriteLog(String.Format("Export started"));
-                                        currentConnector.Export();
-                                        Logger.WriteLog(String.Format("Export finished"));
-                                        Logger.WriteLog("".PadRight(divLen, divUpperChar)); 
-                                        currentConnector.Close();
+                                        try
+                                        {
+                                            currentConnector.Export();
+                                            Logger.WriteLog(String.Format("Export finished"));
+                                            Logger.WriteLog("".PadRight(divLen, divUpperChar)); 
+                                        }
+                                        finally
+                                        {
+                                            currentConnector.Close();
+                                        }
                                         Logger.WriteLog(String.Format("Connection closed"));
                                     }
                                     break;

@@ -68,7 +68,7 @@ namespace AldeNia
 
 
 
-            Collection<PSObject> results = null;
+            Collection<PSObject> results = new Collection<PSObject>();
 
             if (!debug)
             {
@@ -104,13 +104,10 @@ namespace AldeNia
         /* Close connection */
         public void Dispose()
         {
-            if (!debug)
-            {
-                runspace.Dispose();
-                runspace = null;
-                powerShell.Dispose();
-                powerShell = null;
-            }
+            runspace.Dispose();
+            runspace = null;
+            powerShell.Dispose();
+            powerShell = null;
         }
     }
 

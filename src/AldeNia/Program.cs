@@ -423,11 +423,17 @@ namespace AldeNia
                                 Logger.WriteDashLine(Logger.LineChars.Lower, Logger.MessageType.Line);
 
                                 connector.Connect();
-                                connector.Import();
-                                // Calculate imported objects count
-                                Logger.WriteLog("Imported amount: " + connector.AmountImported, Logger.MessageType.Info);
-                                connector.Copy();
-                                connector.Close();
+                                try
+                                {
+                                    connector.Import();
+                                    // Calculate imported objects count
+                                    Logger.WriteLog("Imported amount: " + connector.AmountImported, Logger.MessageType.Info);
+                                    connector.Copy();
+                                }
+                                finally
+                                {
+                                    connector.Close();
+                                }
 
                                 Logger.WriteDashLine(Logger.LineChars.Upper, Logger.MessageType.Line);
 
@@ -456,13 +462,19 @@ namespace AldeNia
                                 Logger.WriteLog(String.Format(
                                 "Export started"
                                 ), Logger.MessageType.Warning);
-                                connector.Export();
-                                Logger.WriteLog(String.Format(
-                                    "Export finished"
-                                ), Logger.MessageType.Warning);
+                                try
+                                {
+                                    connector.Export();
+                                    Logger.WriteLog(String.Format(
+                                        "Export finished"
+                                    ), Logger.MessageType.Warning);
 
-                                Logger.WriteDashLine(Logger.LineChars.Upper, Logger.MessageType.Line);
-                                connector.Close();
+                                    Logger.WriteDashLine(Logger.LineChars.Upper, Logger.MessageType.Line);
+                                }
+                                finally
+                                {
+                                    connector.Close();
+                                }
                                 Logger.WriteLog(String.Format(
                                     "Connection closed"
                                 ), Logger.MessageType.Info);

@@ -261,6 +261,7 @@ namespace EConnectors
             if (Program.AppSetting("Debug") == "true")
             {
                 Logger.WriteLog("... skipping because of debug ...", Logger.MessageType.Info);
+                if (!isLAEMWS) ps.Dispose();
             }
             else
             {
